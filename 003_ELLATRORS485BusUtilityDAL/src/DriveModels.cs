@@ -53,9 +53,10 @@ namespace ELLATRO.RS485BusUtility.DAL
             {
                 string strError = string.Empty;
                 DataSet ds = this.m_AccessLib.GetDataSet(strSQL, ref strError);
+                m_ErrorMessage = strError;
 
-                // No row, an empty data set or a failed query all give null, and ErrorMessage is
-                // left unchanged unless an exception was thrown.
+                // No row, an empty data set or a failed query all give null; ErrorMessage holds
+                // this call's error, empty when the query ran.
                 if ((ds != null) && (ds.Tables[0].Rows.Count == 1))
                 {
                     DriveModelsInfo driveInfo = new DriveModelsInfo();
@@ -120,8 +121,7 @@ namespace ELLATRO.RS485BusUtility.DAL
             }
             catch (Exception ex)
             {
-                // Only exceptions set the message. The error string filled by GetDataSet is
-                // discarded, and a message from an earlier call stays until it is overwritten.
+                // An exception's text replaces the query's error in the message.
                 m_ErrorMessage = ex.Message;
                 return null;
             }
@@ -140,6 +140,7 @@ namespace ELLATRO.RS485BusUtility.DAL
             {
                 string strError = string.Empty;
                 DataSet ds = this.m_AccessLib.GetDataSet(strSQL, ref strError);
+                m_ErrorMessage = strError;
 
                 if ((ds == null) || (ds.Tables.Count == 0))
                     return null;
@@ -168,6 +169,7 @@ namespace ELLATRO.RS485BusUtility.DAL
             {
                 string strError = string.Empty;
                 DataSet ds = this.m_AccessLib.GetDataSet(strSQL, ref strError);
+                m_ErrorMessage = strError;
 
                 if ((ds == null) || (ds.Tables.Count == 0))
                     return null;
@@ -195,6 +197,7 @@ namespace ELLATRO.RS485BusUtility.DAL
             {
                 string strError = string.Empty;
                 DataSet ds = this.m_AccessLib.GetDataSet(strSQL, ref strError);
+                m_ErrorMessage = strError;
 
                 if ((ds == null) || (ds.Tables.Count == 0))
                     return null;

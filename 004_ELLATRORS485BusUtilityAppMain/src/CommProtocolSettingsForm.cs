@@ -1,7 +1,7 @@
 namespace ELLATRO.RS485BusUtility.AppMain
 {
     using ELLATRO.Globalization;
-    using ELLATRO.RS485BusUtility.Common.AppEnum;
+    using static ELLATRO.RS485BusUtility.Common.AppEnum;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

@@ -2614,7 +2614,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             this.Text = string.Format("{0} - {1}", Application.ProductName, Application.ProductVersion);
             this.Font = new Font("Consolas", 8.0f);
 
-            if (AppSettings.CompanyFlag == AppEnum.EnumCompanyFlag.Ellatro)
+            if (AppSettings.CompanyFlag == AppEnum.CompanyFlag.ELLATRO)
             {
                 picLogo.Image = ELLATRO.RS485BusUtility.AppMain.Properties.Resources.EllatroLogo;
             }

@@ -816,5 +816,130 @@ namespace ELLATRO.RS485BusUtility.AppMain.Properties {
                 return ((System.Drawing.Bitmap)(i));
             }
         }
+        
+        internal static System.Drawing.Bitmap TopBackground {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("TopBackground", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap DefaultLogo {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("DefaultLogo", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap EllatroLogo {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("EllatroLogo", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Language {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("Language", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Reset {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("Reset", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Add {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("Add", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Remove {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("Remove", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Rescan {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("Rescan", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap MoveFirst {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("MoveFirst", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap MoveLast {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("MoveLast", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap MoveNext {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("MoveNext", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap MovePrevious {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("MovePrevious", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _6mmRedLedReverse {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("_6mmRedLedReverse", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _6mmGreenLedReverse {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("_6mmGreenLedReverse", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _6mmRedLedx {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object i = ResourceManager.GetObject("_6mmRedLedx", resourceCulture);
+                return ((System.Drawing.Bitmap)(i));
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Icon lN13XC0hW() {
+            return ApplicationIcon;
+        }
     }
 }

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ELLATRO.Globalization;
 using ELLATRO.RS485BusUtility.Common;
-using ELLATRO.RS485BusUtility.Common.AppEnum;
+using static ELLATRO.RS485BusUtility.Common.AppEnum;
 using ELLATRO.RS485BusUtility.Model;
 using ELLATRO.ControlHelper;
 using ELLATRO.WinControl;

@@ -26,7 +26,7 @@ namespace ELLATRO.WinControl
 
         public SCLScript()
         {
-            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 32, WrapContents = false };
+            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 60 };
             buttons.Controls.AddRange(new Control[] { m_Load, m_Save, m_Clear, m_Run, m_EndlessLoop });
             Controls.Add(m_Script);
             Controls.Add(buttons);

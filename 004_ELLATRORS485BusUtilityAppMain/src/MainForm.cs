@@ -2368,6 +2368,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                                 {
                                                     responseShow = string.Format("V{0}", r);
                                                 }
+                                                else
+                                                {
+                                                    responseShow = r.ToString();
+                                                }
                                             }
                                         }
 

@@ -114,7 +114,7 @@ namespace ELLATRO.RS485BusUtility.Tests
         /// <summary>Answers the message box now open with its OK or Cancel button.</summary>
         public void AnswerMessageBox(string button)
         {
-            Form box = WaitForForm(f => f.Controls.OfType<Button>().Any(), "a message box");
+            Form box = WaitForForm(f => f.Controls.OfType<Button>().Any(b => b.Text == button), "a message box");
             Ui(() => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick());
         }
 

@@ -88,7 +88,7 @@ namespace ELLATRO.DriveSimulator
                 case "CJ":
                     if (!m_Enabled)
                     {
-                        return "?";
+                        return MoveWhileDisabled();
                     }
                     Start(m_JogSpeed * m_JogDirection, double.MaxValue);
                     m_Jogging = true;
@@ -96,7 +96,7 @@ namespace ELLATRO.DriveSimulator
                 case "FL":
                     if (!m_Enabled)
                     {
-                        return "?";
+                        return MoveWhileDisabled();
                     }
                     // The average velocity over the move's time, so the move ends at its distance.
                     double time = Math.Max(MoveTime(), 0.001);
@@ -105,6 +105,13 @@ namespace ELLATRO.DriveSimulator
                     return "%";
                 default: return null;
             }
+        }
+
+        /// <summary>A move asked of a disabled drive sets its move-while-disabled alarm (bit 12).</summary>
+        private string MoveWhileDisabled()
+        {
+            m_Alarms |= 1 << 12;
+            return "?";
         }
 
         private static string Set(string value, Action<double> set)

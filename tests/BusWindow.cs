@@ -14,12 +14,11 @@ namespace ELLATRO.RS485BusUtility.Tests
     {
         public const string Port = "/dev/ttyUSB9";
         public const string EmptyPort = "/dev/ttyUSB8";
-        private readonly SimulatedLine m_Line;
         private readonly SimulatedLine m_EmptyLine;
 
         public BusWindow()
         {
-            m_Line = new SimulatedLine(Port, "X,10621100,dx,5,9,00010004", "I,10731050,flex,02,20,20,0F", "T,1051102A,fixed,05,3,2");
+            Line = new SimulatedLine(Port, "X,10621100,dx,5,9,00010004", "I,10731050,flex,02,20,20,0F", "T,1051102A,fixed,05,3,2");
             m_EmptyLine = new SimulatedLine(EmptyPort, "--checksum", "hex");
             try
             {
@@ -35,6 +34,8 @@ namespace ELLATRO.RS485BusUtility.Tests
         }
 
         public AppWindow App { get; private set; }
+
+        public SimulatedLine Line { get; private set; }
 
         public UCAxis Axis(string address)
         {
@@ -54,7 +55,7 @@ namespace ELLATRO.RS485BusUtility.Tests
             {
                 App.Dispose();
             }
-            m_Line.Dispose();
+            Line.Dispose();
             m_EmptyLine.Dispose();
         }
     }

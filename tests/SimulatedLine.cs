@@ -21,6 +21,23 @@ namespace ELLATRO.RS485BusUtility.Tests
 
         public string Port { get; private set; }
 
+        /// <summary>The simulator's log: a line per request, its time in ms first.</summary>
+        public string LogPath
+        {
+            get { return "/tmp/simbus" + Port.Replace('/', '_') + ".log"; }
+        }
+
+        /// <summary>The requests logged so far, as (time in ms, request).</summary>
+        public Tuple<long, string>[] Requests()
+        {
+            using (FileStream file = new FileStream(LogPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (StreamReader reader = new StreamReader(file))
+            {
+                return reader.ReadToEnd().Split('\n').Select(l => l.Split(new[] { ' ' }, 2)).Where(p => p.Length == 2 && p[0].All(char.IsDigit))
+                    .Select(p => Tuple.Create(long.Parse(p[0]), p[1])).ToArray();
+            }
+        }
+
         public void Dispose()
         {
             Run("stop", Port);

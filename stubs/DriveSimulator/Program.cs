@@ -35,6 +35,7 @@ namespace ELLATRO.DriveSimulator
             }
             Line line = new Line(Console.OpenStandardInput(), Console.OpenStandardOutput(), checksum);
             Console.Error.WriteLine("drive simulator: {0} drive(s), checksum {1}", drives.Count, checksum ?? "none");
+            System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
             string request;
             while ((request = line.Read()) != null)
             {
@@ -42,6 +43,8 @@ namespace ELLATRO.DriveSimulator
                 {
                     continue;
                 }
+                // Each request goes to the log (standard error) with the time it came, in ms.
+                Console.Error.WriteLine("{0} {1}", clock.ElapsedMilliseconds, request);
                 Drive addressed = drives.FirstOrDefault(d => d.Address == request[0]);
                 string rest = request.Substring(1);
                 if (addressed != null && IsCommand(rest))

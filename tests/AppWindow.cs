@@ -44,6 +44,7 @@ namespace ELLATRO.RS485BusUtility.Tests
                 }
                 catch (Exception ex)
                 {
+                    Console.Error.WriteLine("The window's thread ended with " + ex);
                     failure = ex;
                     shown.Set();
                 }

@@ -46,6 +46,7 @@ namespace ELLATRO.RS485BusUtility.Tests
         {
             App.UiLater(() => AppWindow.Find<Button>(App.Form, "btnReScan").PerformClick());
             App.AnswerMessageBox("OK");
+            App.WaitFor(() => !App.Find<Button>("btnReScan").Enabled, "the rescan to start");
             App.WaitFor(() => App.Find<Button>("btnReScan").Enabled && App.Axes.Length == 3, "the rescan to list three drives");
         }
 

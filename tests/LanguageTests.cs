@@ -21,7 +21,7 @@ namespace ELLATRO.RS485BusUtility.Tests
         }
 
         /// <summary>Opens the language menu on its button and clicks its first or third item.</summary>
-        private static void ChooseLanguage(AppWindow app, int item)
+        public static void ChooseLanguage(AppWindow app, int item)
         {
             Point corner = app.Ui(() => app.Find<Button>("btnLanguage").PointToScreen(new Point(10, 10)));
             ClickAt(corner);

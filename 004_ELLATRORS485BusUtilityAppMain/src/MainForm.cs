@@ -2463,7 +2463,9 @@ namespace ELLATRO.RS485BusUtility.AppMain
                 return false;
             }
             // Polling is paused and the method waits until the current pass ends before _axes is
-            // changed. DoEvents keeps the UI message loop running during the wait.
+            // changed; afterwards it is left as it was, so a rescan stays paused. DoEvents keeps the
+            // UI message loop running during the wait.
+            bool scanPending = _scanPending;
             _scanPending = true;
 
             while (_scanningAxis)
@@ -2485,7 +2487,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
             if (c.Count == 0)
             {
-                _scanPending = false;
+                _scanPending = scanPending;
                 return false;
             }
 
@@ -2518,7 +2520,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             // added.
             newAxis.BringToFront();
 
-            _scanPending = false;
+            _scanPending = scanPending;
             return true;
         }
 

@@ -147,6 +147,26 @@ namespace ELLATRO.RS485BusUtility.Tests
             return image.GetPixel(image.Width / 2, image.Height / 2);
         }
 
+        private static void ClickAt(Point point)
+        {
+            using (Process xdotool = Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", point.X, point.Y)))
+            {
+                xdotool.WaitForExit();
+            }
+        }
+
+        /// <summary>
+        /// Opens the language menu on its button and clicks its first or third item, with the mouse
+        /// (xdotool on the test display): the menu is reachable no other way.
+        /// </summary>
+        public void ChooseLanguage(int item)
+        {
+            Point corner = Ui(() => Find<Button>("btnLanguage").PointToScreen(new Point(10, 10)));
+            ClickAt(corner);
+            System.Threading.Thread.Sleep(500);
+            ClickAt(new Point(corner.X + 55, corner.Y + (item == 0 ? 15 : 45)));
+        }
+
         public void Dispose()
         {
             try

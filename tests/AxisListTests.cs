@@ -139,7 +139,7 @@ namespace ELLATRO.RS485BusUtility.Tests
                     Form dialog = app.WaitForForm(f => f is CommProtocolSettingsForm, "the checksum dialog");
                     app.Ui(() => AppWindow.Find<RadioButton>(dialog, "tsrbt_Hexadecimal").Checked = true);
                     app.Ui(() => AppWindow.Find<Button>(dialog, "btnOK").PerformClick());
-                    LanguageTests.ChooseLanguage(app, 2);
+                    app.ChooseLanguage(2);
                     app.WaitFor(() => app.Find<Button>("btnDriveEnable").Text == "Enable all", "English texts");
                 }
 

@@ -101,13 +101,13 @@ namespace ELLATRO.WinControl
         public bool TestProfileEnabled { get { return m_Test.Enabled; } set { this.OnUiThread(() => m_Test.Enabled = value); } }
         public bool TestProfileVisible { get { return m_Test.Visible; } set { m_Test.Visible = value; } }
 
-        // Results of the last calculation; the designer may set them, the next input change recomputes them.
-        public double AccelTime { get { return m_AccelTime; } set { m_AccelTime = value; } }
-        public double DecelTime { get { return m_DecelTime; } set { m_DecelTime = value; } }
-        public double AccelDistance { get { return m_AccelDistance; } set { m_AccelDistance = value; } }
-        public double DecelDistance { get { return m_DecelDistance; } set { m_DecelDistance = value; } }
-        public double TotalTime { get { return m_TotalTime; } set { m_TotalTime = value; } }
-        public double Revs { get { return m_Revs; } set { m_Revs = value; } }
+        // Results of the calculation: the designer sets them too, but they always come from the inputs.
+        public double AccelTime { get { return m_AccelTime; } set { } }
+        public double DecelTime { get { return m_DecelTime; } set { } }
+        public double AccelDistance { get { return m_AccelDistance; } set { } }
+        public double DecelDistance { get { return m_DecelDistance; } set { } }
+        public double TotalTime { get { return m_TotalTime; } set { } }
+        public double Revs { get { return m_Revs; } set { } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public string CommandPreview { get { return m_CommandPreview; } set { } }

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using ELLATRO.RS485BusUtility.AppMain;
 using ELLATRO.RS485BusUtility.AppMain.UserControls;
 using ELLATRO.RS485BusUtility.Common;
+using ELLATRO.WinControl;
 using Microsoft.Win32;
 using Xunit;
 
@@ -117,6 +118,17 @@ namespace ELLATRO.RS485BusUtility.Tests
         {
             Form box = WaitForForm(f => f.Controls.OfType<Button>().Any(b => b.Text == button), "a message box");
             Ui(() => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick());
+        }
+
+        /// <summary>Types a command in the terminal and presses Enter.</summary>
+        public void Type(string command)
+        {
+            Ui(() =>
+            {
+                SCLTerminal terminal = Find<SCLTerminal>(Form, "sclTerminal");
+                terminal.Command = command;
+                Raise(Find<TextBox>(terminal, "txtCommand"), "OnKeyDown", new KeyEventArgs(Keys.Return));
+            });
         }
 
         /// <summary>Chooses a port in the port list as a user does.</summary>

@@ -54,16 +54,6 @@ namespace ELLATRO.RS485BusUtility.Tests
             return m_App.Ui(() => AppWindow.Find<TextBox>(m_App.Find<SCLTerminal>("sclTerminal"), "txtHistory").Text);
         }
 
-        private void Type(string command)
-        {
-            m_App.Ui(() =>
-            {
-                SCLTerminal terminal = m_App.Find<SCLTerminal>("sclTerminal");
-                terminal.Command = command;
-                AppWindow.Raise(AppWindow.Find<TextBox>(terminal, "txtCommand"), "OnKeyDown", new KeyEventArgs(Keys.Return));
-            });
-        }
-
         /// <summary>The requests the line got since mark (a count of requests).</summary>
         private string[] RequestsSince(int mark)
         {
@@ -81,17 +71,17 @@ namespace ELLATRO.RS485BusUtility.Tests
 
             m_App.Click("btnDriveEnable");
             m_App.WaitFor(() => new[] { "X", "I", "T" }.All(a => (Status(a) & 1) == 1), "all drives to be enabled");
-            Type("XCJ");
+            m_App.Type("XCJ");
             Press(m_Bus.Axis("X"), "_buttonStop");
             m_App.WaitFor(() => !Jogging("X"), "X to stop");
-            Type("XCJ");
-            Type("ICJ");
+            m_App.Type("XCJ");
+            m_App.Type("ICJ");
             m_App.Click("btnStopAll");
             m_App.WaitFor(() => !Jogging("X") && !Jogging("I"), "all drives to stop");
             m_App.Click("btnDriveDisable");
             m_App.WaitFor(() => new[] { "X", "I", "T" }.All(a => (Status(a) & 1) == 0), "all drives to be disabled");
 
-            Type("TCJ");
+            m_App.Type("TCJ");
             m_App.WaitFor(() => (Status("T") & 4) == 4, "T's move-while-disabled alarm");
             m_App.Click("btnResetAllAlarms");
             m_App.WaitFor(() => (Status("T") & 4) == 0, "the alarms to be reset");
@@ -102,7 +92,7 @@ namespace ELLATRO.RS485BusUtility.Tests
         {
             m_App.Click("btnJogDisplay");
             UCAxis x = m_Bus.Axis("X");
-            Type("XME");
+            m_App.Type("XME");
             m_App.Ui(() => x.JogSpeed = 2.5);
             Button cw = m_App.Ui(() => AppWindow.Find<Button>(x, "btnJogCW"));
             int mark = m_Bus.Line.Requests().Length;
@@ -120,7 +110,7 @@ namespace ELLATRO.RS485BusUtility.Tests
             Assert.Contains("XDI524,2", RequestsSince(mark));
             m_App.Ui(() => AppWindow.Raise(ccw, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
             Assert.False(Jogging("X"));
-            Type("XMD");
+            m_App.Type("XMD");
             m_App.Click("btnInputOutput");
         }
 
@@ -141,10 +131,10 @@ namespace ELLATRO.RS485BusUtility.Tests
         public void TerminalSendsTheTypedCommand()
         {
             int mark = m_Bus.Line.Requests().Length;
-            Type("IMR H00C0,L");
+            m_App.Type("IMR H00C0,L");
             Assert.EndsWith("!IMR H00C0,L" + Environment.NewLine + "~10731050" + Environment.NewLine, History());
             string history = History();
-            Type(string.Empty);
+            m_App.Type(string.Empty);
             Assert.Equal(history, History());
             Assert.Contains("IMR H00C0,L", RequestsSince(mark));
         }
@@ -182,7 +172,7 @@ namespace ELLATRO.RS485BusUtility.Tests
         [Fact]
         public void MoveProfileTestMovesTheDriveOnce()
         {
-            Type("XME");
+            m_App.Type("XME");
             MoveProfile profile = m_App.Find<MoveProfile>("profile");
             m_App.Ui(() => m_App.Find<TabControl>("tabControl").SelectedIndex = 1);
             int start = Position("X");
@@ -192,7 +182,7 @@ namespace ELLATRO.RS485BusUtility.Tests
             m_App.WaitFor(() => profile.TestProfileEnabled, "the profile test to end");
             Assert.Equal(new[] { "EG20000", "VE10", "AC100", "DE100", "DI20000", "FL" }, RequestsSince(mark).Where(r => !r.Contains("MR")).ToArray());
             Assert.Equal((short)(start + 20000), Position("X"));
-            Type("XMD");
+            m_App.Type("XMD");
             m_App.Ui(() => m_App.Find<TabControl>("tabControl").SelectedIndex = 0);
         }
     }

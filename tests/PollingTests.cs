@@ -86,23 +86,12 @@ namespace ELLATRO.RS485BusUtility.Tests
         {
             UCAxis axis = m_Bus.Axis("X");
             int index = IndexOf("X");
-            Type("XME");
+            m_App.Type("XME");
             m_App.WaitFor(() => AppWindow.ColorOf(AppWindow.Find<PictureBox>(axis, "EnableIndicatorLamp1_P")) == Green, "the enable lamp to light");
             Assert.Equal(Green, Mark(m_App, index, 0));
-            Type("XMD");
+            m_App.Type("XMD");
             m_App.WaitFor(() => AppWindow.ColorOf(AppWindow.Find<PictureBox>(axis, "EnableIndicatorLamp1_P")) == DarkRed, "the enable lamp to go out");
             Assert.Equal(Red, Mark(m_App, index, 0));
-        }
-
-        /// <summary>Types a command in the terminal and presses Enter.</summary>
-        private void Type(string command)
-        {
-            m_App.Ui(() =>
-            {
-                SCLTerminal terminal = m_App.Find<SCLTerminal>("sclTerminal");
-                terminal.Command = command;
-                AppWindow.Raise(AppWindow.Find<TextBox>(terminal, "txtCommand"), "OnKeyDown", new KeyEventArgs(Keys.Return));
-            });
         }
 
         [Fact]
@@ -111,8 +100,8 @@ namespace ELLATRO.RS485BusUtility.Tests
             UCAxis axis = m_Bus.Axis("X");
             int index = IndexOf("X");
             // A jog asked of a disabled drive sets its move-while-disabled alarm, bit 12.
-            Type("XMD");
-            Type("XCJ");
+            m_App.Type("XMD");
+            m_App.Type("XCJ");
             m_App.WaitFor(() => AppWindow.ColorOf(AppWindow.Find<PictureBox>(axis, "AlarmIndicatorLamp13_P")) == Red, "alarm lamp 13 to light");
             Assert.Equal(DarkRed, Lamp(m_App, axis, "AlarmIndicatorLamp12_P"));
             Assert.Equal(Yellow, Mark(m_App, index, 1));

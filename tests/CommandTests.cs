@@ -148,7 +148,8 @@ namespace ELLATRO.RS485BusUtility.Tests
             int shown = History().Length;
             string echoes = string.Join(Environment.NewLine, "!XMR H00C0,L", "~10621100", "!IMR H00C0,L", "~10731050", string.Empty);
             m_App.Ui(() => AppWindow.Find<Button>(script, SCLScript.RunButtonName).PerformClick());
-            m_App.WaitFor(() => History().Substring(shown) == echoes, "the script's commands and replies");
+            m_App.WaitFor(() => History().Substring(shown).Contains("!IMR H00C0,L" + Environment.NewLine + "~"), "the script's last reply");
+            Assert.Equal(echoes, History().Substring(shown));
             var sent = m_Bus.Line.Requests().Skip(mark).Where(r => r.Item2 == "XMR H00C0,L" || r.Item2 == "IMR H00C0,L").ToArray();
             Assert.True(sent[1].Item1 - sent[0].Item1 >= 480, "the script did not wait half a second");
             m_App.WaitFor(() => script.RunScriptEnabled && m_App.Find<Button>("btnReScan").Enabled, "the controls to unlock");

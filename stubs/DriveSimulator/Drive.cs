@@ -218,12 +218,13 @@ namespace ELLATRO.DriveSimulator
         private void Stop()
         {
             Update();
+            m_Position = Math.Round(m_Position);
             m_Jogging = false;
             m_Moving = false;
             m_Velocity = 0;
         }
 
-        /// <summary>Advances the position to now; a move ends at its end time.</summary>
+        /// <summary>Advances the position to now; a move ends at its end time, on a whole step.</summary>
         private void Update()
         {
             double now = Math.Min(Now, m_Until);
@@ -234,6 +235,7 @@ namespace ELLATRO.DriveSimulator
             m_Since = now;
             if (m_Moving && Now >= m_Until)
             {
+                m_Position = Math.Round(m_Position);
                 m_Moving = false;
                 m_Velocity = 0;
             }

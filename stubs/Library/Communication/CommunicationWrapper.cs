@@ -29,6 +29,12 @@ namespace ELLATRO.Communication
         public const string NoAnswer = "Axis station address no answer...";
         public const string SystemError = "System Error!";
 
+        /// <summary>
+        /// The least time in ms a reply is waited for. The simulated line runs through a
+        /// pseudo-terminal to a second process, whose answers can lag a real line's on a busy machine.
+        /// </summary>
+        public const int MinimumReplyWait = 250;
+
         private static readonly Encoding Latin1 = Encoding.GetEncoding("ISO-8859-1");
         private readonly SerialPort m_Port = new SerialPort();
         private readonly object m_Line = new object();
@@ -101,18 +107,24 @@ namespace ELLATRO.Communication
             ErrorMessage = string.Empty;
         }
 
-        /// <summary>Empties the input; never throws, open or not.</summary>
+        /// <summary>
+        /// Empties the input; never throws, open or not. It waits for a call in progress on another
+        /// thread, so that call's reply is not thrown away.
+        /// </summary>
         public void DiscardInBuffer()
         {
-            try
+            lock (m_Line)
             {
-                if (m_Port.IsOpen)
+                try
                 {
-                    m_Port.DiscardInBuffer();
+                    if (m_Port.IsOpen)
+                    {
+                        m_Port.DiscardInBuffer();
+                    }
                 }
-            }
-            catch (Exception)
-            {
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -288,6 +300,7 @@ namespace ELLATRO.Communication
             List<byte> reply = new List<byte>();
             Receive(() =>
             {
+                timeOut = Math.Max(timeOut, MinimumReplyWait);
                 int deadline = Environment.TickCount + timeOut;
                 int next = ReadByte(timeOut);
                 while (next >= 0 && next != '\r')

@@ -167,6 +167,16 @@ namespace ELLATRO.RS485BusUtility.Tests
             string history = History();
             Thread.Sleep(1000);
             Assert.Equal(history, History());
+
+            // Stop all ends the endless loop as well.
+            m_App.Ui(() => AppWindow.Find<Button>(script, SCLScript.RunButtonName).PerformClick());
+            m_App.WaitFor(() => History().Length > history.Length, "the loop to run again");
+            m_App.Click("btnStopAll");
+            m_App.WaitFor(() => m_App.Find<Button>("btnReScan").Enabled && script.LoadScriptEnabled, "the controls to unlock");
+            Thread.Sleep(700);
+            history = History();
+            Thread.Sleep(1000);
+            Assert.Equal(history, History());
             m_App.Ui(() => script.EndlessLoop = false);
         }
 

@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ELLATRO.RS485BusUtility.AppMain;
 using ELLATRO.RS485BusUtility.AppMain.UserControls;
+using ELLATRO.RS485BusUtility.Model;
 using ELLATRO.WinControl;
 using Xunit;
 
@@ -125,6 +126,22 @@ namespace ELLATRO.RS485BusUtility.Tests
             UCAxis dx = m_Bus.Axis("X");
             m_App.WaitFor(() => IOLamps(m_App, dx, "_ioStatusOutput") == "1:Open 2:Close 3:Close 4:Open", "the DX drive's outputs");
             Assert.Equal("1:Open 2:Close 3:Open", IOLamps(m_App, dx, "_ioStatusInput"));
+        }
+
+        [Fact]
+        public void ModelInfoNumbersEachIOPointForSetNo()
+        {
+            m_App.Ui(() =>
+            {
+                using (UCAxis axis = new UCAxis())
+                {
+                    axis.DriveModelsInfo = new DriveModelsInfo { DigitalInputCount_NR = 6, OutputCount_NR = 2 };
+                    axis.SetInputNo(5, 7);
+                    axis.SetOutputNo(1, 8);
+                    Assert.Equal(new[] { 1, 2, 3, 4, 5, 7 }, axis.InputIndex);
+                    Assert.Equal(new[] { 1, 8 }, axis.OutputIndex);
+                }
+            });
         }
 
         [Fact]

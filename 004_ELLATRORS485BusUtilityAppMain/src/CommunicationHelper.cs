@@ -29,14 +29,14 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 return;
             }
-            // Stale bytes are discarded before sending so they are not read as this command's
-            // reply.
-            AppSettings.CurrentCommunication.DiscardInBuffer();
-            // Short pauses before sending and before releasing the lock give the line a gap
-            // between commands.
-            Thread.Sleep(1);
             try
             {
+                // Stale bytes are discarded before sending so they are not read as this command's
+                // reply.
+                AppSettings.CurrentCommunication.DiscardInBuffer();
+                // Short pauses before sending and before releasing the lock give the line a gap
+                // between commands.
+                Thread.Sleep(1);
                 // Send errors are swallowed; the lock is still released in finally.
                 AppSettings.CurrentCommunication.SendSCLCommand(str);
             }
@@ -58,10 +58,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 return;
             }
-            AppSettings.CurrentCommunication.DiscardInBuffer();
-            Thread.Sleep(1);
             try
             {
+                AppSettings.CurrentCommunication.DiscardInBuffer();
+                Thread.Sleep(1);
                 AppSettings.CurrentCommunication.SendCommand(str);
             }
             catch { }
@@ -100,12 +100,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 return null;
             }
-            // DiscardInBuffer and the first Sleep run outside try, so a throw there escapes before
-            // the finally is set up, leaving the lock held.
-            AppSettings.CurrentCommunication.DiscardInBuffer();
-            Thread.Sleep(1);
             try
             {
+                AppSettings.CurrentCommunication.DiscardInBuffer();
+                Thread.Sleep(1);
                 List<byte> retVal = AppSettings.CurrentCommunication.ExecuteCommand(buf, requestLength, timeOut);
                 return retVal;
             }
@@ -141,10 +139,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 return null;
             }
-            AppSettings.CurrentCommunication.DiscardInBuffer();
-            Thread.Sleep(1);
             try
             {
+                AppSettings.CurrentCommunication.DiscardInBuffer();
+                Thread.Sleep(1);
                 return AppSettings.CurrentCommunication.ExecuteSCLCommand(str, timeOut);
             }
             catch
@@ -181,10 +179,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 return string.Empty;
             }
-            AppSettings.CurrentCommunication.DiscardInBuffer();
-            Thread.Sleep(1);
             try
             {
+                AppSettings.CurrentCommunication.DiscardInBuffer();
+                Thread.Sleep(1);
                 return AppSettings.CurrentCommunication.ExecuteSCLCommandWithData(str, prefix, timeOut);
             }
             catch
@@ -237,10 +235,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 return string.Empty;
             }
-            AppSettings.CurrentCommunication.DiscardInBuffer();
-            Thread.Sleep(1);
             try
             {
+                AppSettings.CurrentCommunication.DiscardInBuffer();
+                Thread.Sleep(1);
                 string retVal = AppSettings.CurrentCommunication.ExecuteSCLCommandWithResponse(str, timeOut, ref commandWithCheckSum, ref responseWithCheckSum);
                 return retVal;
             }

@@ -1242,8 +1242,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                 sclScript.ClearScriptEnabled = false;
                 sclScript.EndlessLoopEnabled = false;
                 profile.TestProfileEnabled = false;
-                // DoEvents lets the enable changes paint before returning, including when this is
-                // called from a worker thread.
+                // DoEvents lets the enable changes paint before returning.
                 Application.DoEvents();
                 return;
             }
@@ -1353,6 +1352,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             _scriptLines = script;
             if (_scriptLines.Count == 0)
             {
+                _loopExecutingScript = false;
                 return;
             }
 
@@ -1413,7 +1413,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                         if (_loopExecutingScript)
                         {
                             _loopExecutingScript = false;
-                            sclScript.IsRunning = false;
+                            this.BeginInvoke(new MethodInvoker(delegate { sclScript.IsRunning = false; }));
                         }
 
                         if (_runningFlag)
@@ -1422,7 +1422,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                         }
 
                         _scriptPaused = true;
-                        SetScanStatus();
+                        this.BeginInvoke(new MethodInvoker(SetScanStatus));
                     }
 
                     Thread.Sleep(1);
@@ -1437,7 +1437,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         {
             // Background loop that polls every axis in turn until _forceStop is set. It writes to
             // the UI only through the Set... wrappers, which marshal to the UI thread with
-            // BeginInvoke. _scanningAxis is true only while a pass over the axes is running.
+            // BeginInvoke. _scanningAxis is true only while an axis of a pass is being polled.
             // AddAxis, RemoveAxis and a rescan spin on this flag after setting _scanPending, so
             // every exit path must clear it.
             while (!_forceStop)
@@ -1461,6 +1461,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                     ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo = new ELLATRO.RS485BusUtility.Model.DriveModelsInfo();
                     for (int i = 0; i < _axes.Count; i++)
                     {
+                        _scanningAxis = true;
                         if (_forceStop)
                         {
                             _scanningAxis = false;
@@ -1555,9 +1556,9 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                         sd = string.Format("{0}MR H00A2,L\r\n", _axes[i].RS485Address);
                                         sV = CommunicationHelper.ExecuteSCLCommandWithData(sd, "12");
 
-                                        // The request is retried once if the first reply is not 4
+                                        // The request is retried once if the first reply is not 8
                                         // characters long. Only an 8-character reply is then used.
-                                        if (sV.Length != 4)
+                                        if (sV.Length != 8)
                                             sV = CommunicationHelper.ExecuteSCLCommandWithData(sd, "12");
 
                                         int iCountInput = 0;
@@ -1977,12 +1978,11 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 string a = CommunicationHelper.ExecuteSCLCommandWithData(sd, "~");
                                 AppSettings.CurrentCommunication.Clear();
 
-                                // The reply is accepted only as 4 hex characters but is parsed as
-                                // a decimal integer, so replies containing A-F leave digitalInput
-                                // at 0.
+                                // The reply is accepted only as 4 hex characters and is parsed as
+                                // a hex word.
                                 if (Regex.IsMatch(a, "^[0-9a-fA-F]{4}$"))
                                 {
-                                    int.TryParse(a, out digitalInput);
+                                    int.TryParse(a, NumberStyles.HexNumber, null, out digitalInput);
                                 }
 
                                 // Keeps the value in 0..65535 so the bit tests below see the low
@@ -2002,10 +2002,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                     sd = string.Format("{0}MR H0840,L\r\n", _axes[i].RS485Address);
                                     string k = CommunicationHelper.ExecuteSCLCommandWithData(sd, "~~~~~~~~");
                                     AppSettings.CurrentCommunication.Clear();
-                                    if (k.Length >= 4 && Regex.IsMatch(k, "^[0-9a-fA-F]{4}$"))
+                                    if (k.Length >= 4 && Regex.IsMatch(k, "^[01]{4}$"))
                                     {
                                         // For "DX" drives the output word is parsed from base 2
-                                        // when the reply passes the 4-hex-digit check.
+                                        // when the reply is 4 binary digits.
                                         digitalOutput = Convert.ToInt32(k, 2);
                                     }
 
@@ -3043,6 +3043,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
             this.btnRightMost.Enabled = false;
 
             ucGeneralStatus.Count = 0;
+            foreach (UCAxis axis in _axes)
+            {
+                axis.Dispose();
+            }
             _axes.Clear();
             panelMultipleEllatroMotorLines.Controls.Clear();
             string s = string.Empty;
@@ -3404,9 +3408,11 @@ namespace ELLATRO.RS485BusUtility.AppMain
         /// </summary>
         private void BtnStopAll_Click(object sender, EventArgs e)
         {
-            // Only the script control's running flag is cleared here. The script thread's own
-            // flags are left as they are.
-            sclScript.IsRunning = false;
+            // A running script is paused first so it sends no more commands.
+            if (_loopExecutingScript)
+            {
+                PauseExecutingScript();
+            }
             CommunicationHelper.ExecuteSCLCommand("CLR");
         }
 
@@ -3506,11 +3512,11 @@ namespace ELLATRO.RS485BusUtility.AppMain
                     _axes[i].DriveRevision = string.Empty;
                     ucGeneralStatus.SetEnable(i, null);
                     int power = 1;
-                    for (int j = 0; j < 9; j++)
+                    for (int j = 0; j < 8; j++)
                     {
                         _axes[i].SetInputStatus(j, IO.EnumIOStatus.None);
                     }
-                    for (int j = 0; j < 3; j++)
+                    for (int j = 0; j < 4; j++)
                     {
                         _axes[i].SetOutputStatus(j, IO.EnumIOStatus.None);
                     }
@@ -3575,7 +3581,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             List<int> itemsList = new List<int>();
             itemsList.Add(0);
 
-            for (int i = 0; i < comboBoxSerialAddress.Items.Count - 1; i++)
+            for (int i = 0; i < comboBoxSerialAddress.Items.Count; i++)
             {
                 string itemPort = comboBoxSerialAddress.Items[i].ToString();
                 if (Regex.IsMatch(itemPort, @"^COM\d{1,3}$"))

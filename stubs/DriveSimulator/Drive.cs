@@ -134,7 +134,7 @@ namespace ELLATRO.DriveSimulator
                 case "H04B6,L": return "1122" + StatusWord().ToString("X4");
                 case "H0398,L": return "1122" + (m_Alarms & 0xFFFF).ToString("X4");
                 case "H0396,L": return "1122" + ((m_Alarms >> 16) & 0xFFFF).ToString("X4");
-                case "H0708,L": return "0" + InputWord().ToString("D4");
+                case "H0708,L": return "0" + InputWord().ToString("X4");
                 case "H0840,L": return "00000000" + Bits(m_Outputs, m_Kind == "dx" ? 4 : 8);
                 case "H04AC,L": return "00000000" + Bits(m_Inputs, 8);
             }

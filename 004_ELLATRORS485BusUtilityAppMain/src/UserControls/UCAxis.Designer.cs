@@ -572,7 +572,7 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
             this._labelIO16.Name = "_labelIO16";
             this._labelIO16.Size = new System.Drawing.Size(130, 14);
             this._labelIO16.TabIndex = 66;
-            this._labelIO16.Text = "Signal 12";
+            this._labelIO16.Text = "Signal 16";
             // 
             // _pictureBoxIO15
             // 

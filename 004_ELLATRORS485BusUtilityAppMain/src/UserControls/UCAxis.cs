@@ -52,15 +52,25 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
                 // Sized from IOCount just set, so one "1".."N" caption per input; zero inputs
                 // gives an empty array.
                 string[] labelDescription = new string[this._ioStatusInput.IOCount];
+                this._inputIndex = new List<int>();
                 for (int i = 0; i < this._driveModelsInfo.DigitalInputCount_NR; i++)
                 {
                     labelDescription[i] = (i + 1).ToString();
+                    this._inputIndex.Add(i + 1);
                 }
                 this._ioStatusInput.LabelDescription = labelDescription;
                 this._ioStatusInput.Refresh();
 
                 //Output
                 this._ioStatusOutput.IOCount = this._driveModelsInfo.OutputCount_NR;
+                string[] outputDescription = new string[this._ioStatusOutput.IOCount];
+                this._outputIndex = new List<int>();
+                for (int i = 0; i < this._driveModelsInfo.OutputCount_NR; i++)
+                {
+                    outputDescription[i] = (i + 1).ToString();
+                    this._outputIndex.Add(i + 1);
+                }
+                this._ioStatusOutput.LabelDescription = outputDescription;
                 this._ioStatusOutput.Refresh();
 
                 // Renaming a label changes which translated text Language.SetLanguage gives it, so
@@ -321,9 +331,8 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
         public void SetInputNo(int index, int no)
         {
             // The bound comes from the current label array, so an index is accepted only if
-            // InputCount or the DriveModelsInfo setter sized that array; _inputIndex is rebuilt
-            // only by InputCount, so the two can differ in length and the list write may go out of
-            // range.
+            // InputCount or the DriveModelsInfo setter sized that array; both rebuild _inputIndex
+            // to the same length.
             if (index >= 0 && index < this._ioStatusInput.LabelDescription.Length)
             {
                 this._inputIndex[index] = no;

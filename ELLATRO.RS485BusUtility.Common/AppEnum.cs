@@ -1,5 +1,3 @@
-using System;
-using System.Text;
 using ELLATRO.ControlHelper;
 
 namespace ELLATRO.RS485BusUtility.Common

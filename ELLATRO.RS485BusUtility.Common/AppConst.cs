@@ -13,6 +13,6 @@ namespace ELLATRO.RS485BusUtility.Common
         /// Color is a struct, so this cannot be const; static readonly builds it once, at red 192,
         /// green 192, blue 255.
         /// </summary>
-        public static readonly Color SelectedAxisBackColor = System.Drawing.Color.FromArgb(0xc0, 0xc0, 0xff);
+        public static readonly Color SelectedAxisBackColor = Color.FromArgb(0xc0, 0xc0, 0xff);
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.Data.OleDb;
 using ELLATRO.RS485BusUtility.Model;
 using ELLATRO.DatabaseLib;
 using System.Data;
@@ -185,10 +184,9 @@ namespace ELLATRO.RS485BusUtility.DAL
 
         public DataTable GetTopDriveModelsList(string companyFlag, bool supportSerialPort_YN, bool supportEthernet_YN)
         {
-            string strSQL = string.Empty;
             // Booleans format as True or False, which the database reads as its own boolean
             // literals. The ORDER BY names columns that are not in this select list.
-            strSQL = string.Format("Select [CompanyFlag_CD], [ModelNo_ID], [PartNumber_TX] From [DriveModels] Where Active_YN = TRUE And ([CompanyFlag_CD] = 'C' Or [CompanyFlag_CD] = '{0}') And [IsTopLevel_YN] = True And [SupportSerialPort_YN] = {1} And [SupportEthernet_YN] = {2}",
+            string strSQL = string.Format("Select [CompanyFlag_CD], [ModelNo_ID], [PartNumber_TX] From [DriveModels] Where Active_YN = TRUE And ([CompanyFlag_CD] = 'C' Or [CompanyFlag_CD] = '{0}') And [IsTopLevel_YN] = True And [SupportSerialPort_YN] = {1} And [SupportEthernet_YN] = {2}",
                     EscapeSqlText(companyFlag), supportSerialPort_YN, supportEthernet_YN);
             
             strSQL += " ORDER BY [Integrated_YN], IIF([Integrated_YN], Left([PartNumber_TX], 5), Left([PartNumber_TX], 4)), [DigitalInputCount_NR], [ModelNo_ID], [SubModelNo_ID]";

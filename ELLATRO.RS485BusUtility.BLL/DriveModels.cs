@@ -19,8 +19,7 @@ namespace ELLATRO.RS485BusUtility.BLL
         /// </summary>
         public Model.DriveModelsInfo GetDriveModelsInfo(string companyFlag, int modelNo_ID, int subModelNo_ID, ref string emsg)
         {
-            Model.DriveModelsInfo driveInfo;
-            driveInfo = m_DriveModels.GetDriveModelsInfo(companyFlag, modelNo_ID, subModelNo_ID);
+            Model.DriveModelsInfo driveInfo = m_DriveModels.GetDriveModelsInfo(companyFlag, modelNo_ID, subModelNo_ID);
             // The message is copied after the call so the caller sees this call's error alongside
             // the result; the return value is passed through unchanged even when an error is
             // reported.
@@ -33,8 +32,7 @@ namespace ELLATRO.RS485BusUtility.BLL
         /// </summary>
         public System.Data.DataTable GetDriveModelsList(ref string emsg)
         {
-            System.Data.DataTable dataTable;
-            dataTable = m_DriveModels.GetDriveModelsList();
+            System.Data.DataTable dataTable = m_DriveModels.GetDriveModelsList();
             emsg = m_DriveModels.ErrorMessage;
             return dataTable;
         }
@@ -44,8 +42,7 @@ namespace ELLATRO.RS485BusUtility.BLL
         /// </summary>
         public System.Data.DataTable GetDriveModelsList(string filter, ref string emsg)
         {
-            System.Data.DataTable dataTable;
-            dataTable = m_DriveModels.GetDriveModelsList(filter);
+            System.Data.DataTable dataTable = m_DriveModels.GetDriveModelsList(filter);
             emsg = m_DriveModels.ErrorMessage;
             return dataTable;
         }
@@ -55,8 +52,7 @@ namespace ELLATRO.RS485BusUtility.BLL
         /// </summary>
         public System.Data.DataTable GetTopDriveModelsList(string companyFlag, bool supportSerialPort_YN, bool supportEthernet_YN, ref string emsg)
         {
-            System.Data.DataTable dataTable;
-            dataTable = m_DriveModels.GetTopDriveModelsList(companyFlag, supportSerialPort_YN, supportEthernet_YN);
+            System.Data.DataTable dataTable = m_DriveModels.GetTopDriveModelsList(companyFlag, supportSerialPort_YN, supportEthernet_YN);
             emsg = m_DriveModels.ErrorMessage;
             return dataTable;
         }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading;
+using ELLATRO.RS485BusUtility.Common;
 
 namespace ELLATRO.RS485BusUtility.AppMain
 {
@@ -25,7 +26,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         {
             // Waits at most 1000 ms for the bus; if busy, the command is dropped silently and the
             // caller is not told.
-            if (!Monitor.TryEnter(StateObject, 1000))
+            if (!Monitor.TryEnter(StateObject, AppConst.ThreadWaitTimeOut))
             {
                 return;
             }
@@ -54,7 +55,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         /// <param name="str"></param>
         public static void SendCommand(string str)
         {
-            if (!Monitor.TryEnter(StateObject, 1000))
+            if (!Monitor.TryEnter(StateObject, AppConst.ThreadWaitTimeOut))
             {
                 return;
             }
@@ -96,7 +97,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         {
             // Busy lock and a thrown error both give null, so callers must check for null and
             // cannot tell the two apart.
-            if (!Monitor.TryEnter(StateObject, 1000))
+            if (!Monitor.TryEnter(StateObject, AppConst.ThreadWaitTimeOut))
             {
                 return null;
             }
@@ -135,7 +136,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         /// <returns></returns>
         public static List<byte> ExecuteSCLCommand(string str, int timeOut)
         {
-            if (!Monitor.TryEnter(StateObject, 1000))
+            if (!Monitor.TryEnter(StateObject, AppConst.ThreadWaitTimeOut))
             {
                 return null;
             }
@@ -175,7 +176,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         {
             // The string variants give string.Empty instead of null when the lock is busy or the
             // call throws.
-            if (!Monitor.TryEnter(StateObject, 1000))
+            if (!Monitor.TryEnter(StateObject, AppConst.ThreadWaitTimeOut))
             {
                 return string.Empty;
             }
@@ -231,7 +232,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         {
             // Same pattern: after 1000 ms without the lock it gives string.Empty, and the ref
             // arguments keep what the caller passed in.
-            if (!Monitor.TryEnter(StateObject, 1000))
+            if (!Monitor.TryEnter(StateObject, AppConst.ThreadWaitTimeOut))
             {
                 return string.Empty;
             }

@@ -2641,7 +2641,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             // The connection object must exist before the port list and the settings below are
             // applied to it.
             AppSettings.CurrentCommunication = new Comm.CommunicationWrapper(ELLATRO.Communication.CommunicationType.SerialPort);
-            AppSettings.CurrentCommunication.ThreadWaitTimeOut = 1000;
+            AppSettings.CurrentCommunication.ThreadWaitTimeOut = AppConst.ThreadWaitTimeOut;
             AppSettings.CurrentCommunication.ExecuteTimeOut = 50;
 
             string error = string.Empty;
@@ -2976,7 +2976,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 if (j == _currentAxisIndex)
                 {
-                    _axes[j].BackColor = Color.FromArgb(192, 192, 255);
+                    _axes[j].BackColor = AppConst.SelectedAxisBackColor;
                 }
                 else
                 {

@@ -105,8 +105,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 AppSettings.CurrentCommunication.DiscardInBuffer();
                 Thread.Sleep(1);
-                List<byte> retVal = AppSettings.CurrentCommunication.ExecuteCommand(buf, requestLength, timeOut);
-                return retVal;
+                return AppSettings.CurrentCommunication.ExecuteCommand(buf, requestLength, timeOut);
             }
             catch
             {
@@ -204,9 +203,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
         /// <returns></returns>
         public static string ExecuteSCLCommandWithResponse(string str)
         {
-            // These two locals are not used; the two-argument overload makes its own.
-            string commandWithCheckSum = string.Empty;
-            string responseWithCheckSum = string.Empty;
             return ExecuteSCLCommandWithResponse(str, AppSettings.CommandDelay);
         }
 
@@ -240,8 +236,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 AppSettings.CurrentCommunication.DiscardInBuffer();
                 Thread.Sleep(1);
-                string retVal = AppSettings.CurrentCommunication.ExecuteSCLCommandWithResponse(str, timeOut, ref commandWithCheckSum, ref responseWithCheckSum);
-                return retVal;
+                return AppSettings.CurrentCommunication.ExecuteSCLCommandWithResponse(str, timeOut, ref commandWithCheckSum, ref responseWithCheckSum);
             }
             catch
             {

@@ -1138,8 +1138,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         {
             if (axisIndex >= 0 && axisIndex < _axes.Count)
             {
-                string[] strArray = _axes[axisIndex].MonitorParameters;
-                return strArray;
+                return _axes[axisIndex].MonitorParameters;
             }
             return null;
         }
@@ -1615,7 +1614,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 SetDriveStatusChanged(i, null);
                                 SetDriveRevision(i, string.Empty);
                                 ucGeneralStatus.SetEnable(i, null);
-                                int power = 1;
                                 for (int j = 0; j < 8; j++)
                                 {
                                     SetDriveInputStatus(i, j, IO.EnumIOStatus.None);
@@ -1630,7 +1628,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 {
                                     SetDriveStatus(i, j, false);
                                     SetDriveAlarmStatus(i, j, false);
-                                    power *= 2;
                                 }
                                 _scanningAxis = false;
                                 continue;
@@ -1676,7 +1673,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                             SetDriveStatusChanged(i, null);
                             SetDriveRevision(i, string.Empty);
                             ucGeneralStatus.SetEnable(i, null);
-                            int power = 1;
                             SetDriveStatusChanged(i, new RS485BusUtility.Model.DriveModelsInfo());
                             for (int j = 0; j < 8; j++)
                             {
@@ -1692,7 +1688,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                             {
                                 SetDriveStatus(i, j, false);
                                 SetDriveAlarmStatus(i, j, false);
-                                power *= 2;
                             }
 
                             for (int j = 0; j < 6; j++)
@@ -2021,7 +2016,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 // is lit when the character at position 8 - point number is '1'.
                                 if (driveModelsInfo.IsFlexIO_YN)
                                 {
-                                    power = 2;
                                     string sdInput = string.Format("{0}MR H04AC,L\r\n", _axes[i].RS485Address);
                                     string a2 = CommunicationHelper.ExecuteSCLCommandWithData(sdInput, "~~~~~~~~");
 
@@ -2064,8 +2058,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                             {
                                                 SetDriveInputStatus(i, index, IO.EnumIOStatus.Close);
                                             }
-
-                                            power *= 2;
                                         }
                                     }
 
@@ -2093,8 +2085,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                             {
                                                 SetDriveOutputStatus(i, index, IO.EnumIOStatus.Close);
                                             }
-
-                                            power *= 2;
                                         }
                                     }
                                 }
@@ -2264,7 +2254,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                     {
                                         string responseShow = string.Empty;
 
-                                        string sansResult = response;
                                         // Position and velocity registers. With ar set, the reply
                                         // is a 16-bit hex value: values above 32767 are taken as
                                         // negative (65535 gives -1). Position is divided by 100,
@@ -2276,7 +2265,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                             {
                                                 int r = 0;
 
-                                                if (int.TryParse(sansResult, NumberStyles.HexNumber, CultureInfo.GetCultureInfo("zh-cn"), out r))
+                                                if (int.TryParse(response, NumberStyles.HexNumber, CultureInfo.GetCultureInfo("zh-cn"), out r))
                                                 {
                                                     if (r > 32767)
                                                     {
@@ -2289,9 +2278,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                                     }
                                                     else
                                                     {
-
-                                                        double vel = r;
-                                                        responseShow = string.Format("Velocity(rpm) {0}", vel * 10.0 / 32767.0);
+                                                        responseShow = string.Format("Velocity(rpm) {0}", r * 10.0 / 32767.0);
                                                     }
                                                 }
                                             }
@@ -2299,7 +2286,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                             {
 
                                                 double r = 0;
-                                                if (double.TryParse(sansResult, out r))
+                                                if (double.TryParse(response, out r))
                                                 {
                                                     if (monitorParameters[index].Contains("0444"))
                                                     {
@@ -2319,18 +2306,18 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                             // registers are parsed as hex only when ar is set.
                                             if (ar && !monitorParameters[index].Contains("043c"))
                                             {
-                                                Int32.TryParse(sansResult, NumberStyles.HexNumber, null, out r);
+                                                Int32.TryParse(response, NumberStyles.HexNumber, null, out r);
                                             }
                                             else
                                             {
-                                                Int32.TryParse(sansResult, out r);
+                                                Int32.TryParse(response, out r);
                                             }
 
                                             if (monitorParameters[index].Contains("048c"))
                                             {
                                                 responseShow = string.Format("Position(CNT) {0}", r);
                                                 // For 048c the raw reply text is what gets shown.
-                                                responseShow = sansResult;
+                                                responseShow = response;
                                             }
                                             else
                                             {
@@ -2690,8 +2677,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 // The stored checksum setting is applied to the connection before any traffic. The
                 // same mapping is used in BtnReportSettings_Click.
-                object o = System.Enum.Parse(typeof(AppEnum.EnumChecksumType), AppSettings.Registery.ReadRegeditKey("ChecksumType").ToString());
-                AppSettings.ChecksumType = (AppEnum.EnumChecksumType)o;
+                AppSettings.ChecksumType = (AppEnum.EnumChecksumType)Enum.Parse(typeof(AppEnum.EnumChecksumType), AppSettings.Registery.ReadRegeditKey("ChecksumType").ToString());
 
                 if (AppSettings.ChecksumType == AppEnum.EnumChecksumType.NoChecksum)
                 {
@@ -3326,8 +3312,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             }
             try
             {
-                int b = Convert.ToInt32(comboBoxBaudRate.Text);
-                AppSettings.CurrentCommunication.BaudRate = b;
+                AppSettings.CurrentCommunication.BaudRate = Convert.ToInt32(comboBoxBaudRate.Text);
             }
             catch (Exception ex)
             {
@@ -3344,9 +3329,8 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 string s = sclTerminal.Command.Trim();
                 sclTerminal.Command = string.Empty;
-                string d = string.Empty;
                 sclTerminal.AppendHistory(string.Format("!{0}", s));
-                d = CommunicationHelper.ExecuteSCLCommandWithResponse(s, 60);
+                string d = CommunicationHelper.ExecuteSCLCommandWithResponse(s, 60);
 
                 if (d.Length > 0)
                 {
@@ -3511,7 +3495,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                     _axes[i].DriveModelsInfo = new RS485BusUtility.Model.DriveModelsInfo();
                     _axes[i].DriveRevision = string.Empty;
                     ucGeneralStatus.SetEnable(i, null);
-                    int power = 1;
                     for (int j = 0; j < 8; j++)
                     {
                         _axes[i].SetInputStatus(j, IO.EnumIOStatus.None);
@@ -3525,8 +3508,6 @@ namespace ELLATRO.RS485BusUtility.AppMain
                     {
                         _axes[i].SetDriveStatus(j, false);
                         _axes[i].SetAlarmStatus(j, false);
-
-                        power *= 2;
                     }
 
                     for (int j = 0; j < 6; j++)

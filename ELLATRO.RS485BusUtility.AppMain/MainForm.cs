@@ -137,7 +137,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         /// <summary>
         /// Current UI language.
         /// </summary>
-        private string _preferences = "zh_CN";
+        private string _currentCultureName = "zh_CN";
 
         /// <summary>
         /// Status refresh thread
@@ -542,7 +542,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             this.ucGeneralStatus.Name = "ucGeneralStatus";
             this.ucGeneralStatus.Size = new System.Drawing.Size(759, 80);
             this.ucGeneralStatus.TabIndex = 11;
-            this.ucGeneralStatus.GoToButtonClick += new System.EventHandler(this.UCGeneralStatus1_GoToButtonClick);
+            this.ucGeneralStatus.GoToButtonClick += new System.EventHandler(this.UCGeneralStatus_GoToButtonClick);
             // 
             // btnLeftMost
             // 
@@ -703,7 +703,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             this.toolStripMenuItemChineseVersion.Name = "toolStripMenuItemChineseVersion";
             this.toolStripMenuItemChineseVersion.Size = new System.Drawing.Size(148, 22);
             this.toolStripMenuItemChineseVersion.Text = string.Empty;
-            this.toolStripMenuItemChineseVersion.Click += new System.EventHandler(this.ChangeUILanguageRefresh_CHinese);
+            this.toolStripMenuItemChineseVersion.Click += new System.EventHandler(this.ChangeUILanguageRefresh_Chinese);
             // 
             // toolStripSeparator1
             // 
@@ -855,18 +855,18 @@ namespace ELLATRO.RS485BusUtility.AppMain
         /// </summary>
         /// <param name="axis">Axis index</param>
 
-        private void SetDriveStatusChanged(int axis, ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo)
+        private void SetDriveModelsInfo(int axis, ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo)
         {
             // Called from the polling thread. BeginInvoke queues the update to the UI thread
             // without waiting for it. Every Set... wrapper below follows this same pattern.
             if (this.InvokeRequired)
             {
-                SetDriveStatusChangedCallback d = new SetDriveStatusChangedCallback(SetDriveStatusChangedText);
+                SetDriveModelsInfoCallback d = new SetDriveModelsInfoCallback(SetDriveModelsInfoText);
                 this.BeginInvoke(d, new object[] { axis, driveModelsInfo });
             }
             else
             {
-                SetDriveStatusChangedText(axis, driveModelsInfo);
+                SetDriveModelsInfoText(axis, driveModelsInfo);
             }
         }
 
@@ -875,7 +875,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         /// </summary>
         /// <param name="axis">Axis index</param>
 
-        private void SetDriveStatusChangedText(int axis, ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo)
+        private void SetDriveModelsInfoText(int axis, ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo)
         {
             // The index is checked on the UI thread because an axis may have been removed after
             // the update was queued.
@@ -895,7 +895,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         {
             if (this.InvokeRequired)
             {
-                SetDriveRevisionCallBack d = new SetDriveRevisionCallBack(SetDriveRevisionText);
+                SetDriveRevisionCallback d = new SetDriveRevisionCallback(SetDriveRevisionText);
                 this.BeginInvoke(d, new object[] { axis, rev });
             }
             else
@@ -1134,7 +1134,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
         /// <summary>
         /// Returns the monitor register names for the axis, or null when the index is out of range.
         /// </summary>
-        private string[] GetTestCommand(int axisIndex)
+        private string[] GetMonitorParameters(int axisIndex)
         {
             if (axisIndex >= 0 && axisIndex < _axes.Count)
             {
@@ -1541,7 +1541,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 }
                                 if (driveModelsInfo.ModelNo_ID > 0)
                                 {
-                                    SetDriveStatusChanged(i, driveModelsInfo);
+                                    SetDriveModelsInfo(i, driveModelsInfo);
 
                                     // Fixed-I/O models take their input and output counts from the
                                     // model table. Flex-I/O models read the split from the drive.
@@ -1611,7 +1611,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                             {
                                 //Didn't find the axis
 
-                                SetDriveStatusChanged(i, null);
+                                SetDriveModelsInfo(i, null);
                                 SetDriveRevision(i, string.Empty);
                                 ucGeneralStatus.SetEnable(i, null);
                                 for (int j = 0; j < 8; j++)
@@ -1670,10 +1670,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
                         // it, and its indicators and monitor values are cleared.
                         if (response2.Length == 0 || (response2 != "System Error!" && response2 != "Axis station address no answer..."))
                         {
-                            SetDriveStatusChanged(i, null);
+                            SetDriveModelsInfo(i, null);
                             SetDriveRevision(i, string.Empty);
                             ucGeneralStatus.SetEnable(i, null);
-                            SetDriveStatusChanged(i, new RS485BusUtility.Model.DriveModelsInfo());
+                            SetDriveModelsInfo(i, new RS485BusUtility.Model.DriveModelsInfo());
                             for (int j = 0; j < 8; j++)
                             {
                                 SetDriveInputStatus(i, j, IO.EnumIOStatus.None);
@@ -2210,7 +2210,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 // Each monitor slot holds a register name. An empty slot clears
                                 // its display. The reply is expected to start with the name, or
                                 // with its first two characters for names not starting with "H".
-                                string[] monitorParameters = GetTestCommand(i);
+                                string[] monitorParameters = GetMonitorParameters(i);
                                 for (int index = 0; index < monitorParameters.Length; index++)
                                 {
                                     if (_forceStop)
@@ -2651,11 +2651,11 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
             if (AppSettings.Registery.IsRegeditKeyExist("CurCultureName") == true)
             {
-                _preferences = AppSettings.Registery.ReadRegeditKey("CurCultureName").ToString();
+                _currentCultureName = AppSettings.Registery.ReadRegeditKey("CurCultureName").ToString();
             }
             else
             {
-                AppSettings.Registery.WriteRegeditKey("CurCultureName", _preferences);
+                AppSettings.Registery.WriteRegeditKey("CurCultureName", _currentCultureName);
             }
 
             #endregion
@@ -2720,7 +2720,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             }
 
             AppSettings.CurrentCommunication.OnReceiveData += new Comm.ReceiveDataEventHandler(comm_ReceiveData);
-            ELLATRO.Globalization.Language.SetCurrentLanguage(_preferences);
+            ELLATRO.Globalization.Language.SetCurrentLanguage(_currentCultureName);
             ELLATRO.Globalization.Language.SetLanguage(this);
 
             // The polling thread starts only after the port, checksum and language are set up.
@@ -2775,7 +2775,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                 }
 
                 // save parameter
-                AppSettings.Registery.WriteRegeditKey("CurCultureName", _preferences);
+                AppSettings.Registery.WriteRegeditKey("CurCultureName", _currentCultureName);
                 AppSettings.Registery.WriteRegeditKey("SerialAddress", comboBoxSerialAddress.Text);
                 AppSettings.Registery.WriteRegeditKey("ChecksumType", AppSettings.ChecksumType.ToString());
                 AppSettings.Registery.WriteRegeditKey("BaudRate", comboBoxBaudRate.Text);
@@ -3068,7 +3068,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                     if (driveModelsInfo != null)
                     {
                         AddAxis(UCGeneralStatus.AxisAddressArray[i].ToString());
-                        SetDriveStatusChanged(_currentAxisIndex, driveModelsInfo);
+                        SetDriveModelsInfo(_currentAxisIndex, driveModelsInfo);
                         SetDriveRevision(_currentAxisIndex, String.Format("V{0}", response.Substring(0, 4).Insert(1, ".")));
 
                         if (driveModelsInfo.IsFlexIO_YN)
@@ -3202,7 +3202,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             }
         }
 
-        private void UCGeneralStatus1_GoToButtonClick(object sender, EventArgs e)
+        private void UCGeneralStatus_GoToButtonClick(object sender, EventArgs e)
         {
             //点击[▼]按钮事件,滚动条滚到相应的点
             _currentAxisIndex = ucGeneralStatus.GoToButtonIndex;
@@ -3529,10 +3529,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
         /// <summary>
         /// Re-applies the language to every open form, not only this one.
         /// </summary>
-        private void ChangeUILanguageRefresh_CHinese(object sender, EventArgs e)
+        private void ChangeUILanguageRefresh_Chinese(object sender, EventArgs e)
         {
-            _preferences = "zh_CN";
-            ELLATRO.Globalization.Language.SetCurrentLanguage(_preferences);
+            _currentCultureName = "zh_CN";
+            ELLATRO.Globalization.Language.SetCurrentLanguage(_currentCultureName);
 
             foreach (Form form in Application.OpenForms)
             {
@@ -3542,8 +3542,8 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
         private void ChangeUILanguageRefresh_English(object sender, EventArgs e)
         {
-            _preferences = "en_US";
-            ELLATRO.Globalization.Language.SetCurrentLanguage(_preferences);
+            _currentCultureName = "en_US";
+            ELLATRO.Globalization.Language.SetCurrentLanguage(_currentCultureName);
 
             foreach (Form form in Application.OpenForms)
             {
@@ -3618,13 +3618,13 @@ namespace ELLATRO.RS485BusUtility.AppMain
         private delegate void SetControlEnableCallback(Control btn, bool enabled);
         private delegate void SetDriveOutputCountCallback(int axis, int count);
         private delegate void ReceiveDataEventCallbackFunc(List<byte> buf);
-        private delegate void SetDriveRevisionCallBack(int axis, string rev);
+        private delegate void SetDriveRevisionCallback(int axis, string rev);
         private delegate void SetDriveInputCountCallback(int axis, int count);
         private delegate void AppendHistoryCallback(string text);
         private delegate void SetMonitorValueCallback(int axis, int index, string value);
         private delegate void SetDriveInputNoCallback(int axis, int index, int no);
         private delegate void SetDriveAlarmStatusCallback(int axis, int index, bool isOn);
-        private delegate void SetDriveStatusChangedCallback(int axis, ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo);
+        private delegate void SetDriveModelsInfoCallback(int axis, ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo);
         private delegate void SetDriveInputStatusCallback(int axis, int index, IO.EnumIOStatus status);
         #endregion
     }

@@ -976,7 +976,7 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
             this._tabControl.SelectedIndex = 0;
             this._tabControl.Size = new System.Drawing.Size(654, 116);
             this._tabControl.TabIndex = 10;
-            this._tabControl.SelectedIndexChanged += new System.EventHandler(this.TabControl1_SelectedIndexChanged);
+            this._tabControl.SelectedIndexChanged += new System.EventHandler(this.TabControl_SelectedIndexChanged);
             // 
             // _tabPageStatus
             // 

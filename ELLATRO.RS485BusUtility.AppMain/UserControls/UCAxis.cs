@@ -564,7 +564,7 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
             }
         }
 
-        private void TabControl1_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void TabControl_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             this._axisDisplayPage = (AxisDisplayPage)this._tabControl.SelectedIndex;
         }

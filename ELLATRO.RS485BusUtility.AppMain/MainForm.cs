@@ -1454,9 +1454,9 @@ namespace ELLATRO.RS485BusUtility.AppMain
                     _scanningAxis = true;
 
                     BLL.DriveModels driveModels = new BLL.DriveModels();
-                    string sd = string.Empty;
-                    bool ar = false;
-                    string sV = string.Empty;
+                    string command = string.Empty;
+                    bool hexMonitorReplies = false;
+                    string ioConfiguration = string.Empty;
                     ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo = new ELLATRO.RS485BusUtility.Model.DriveModelsInfo();
                     for (int i = 0; i < _axes.Count; i++)
                     {
@@ -1500,8 +1500,8 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
                             // The alarm reset is sent without reading a reply. The 20 ms pause
                             // gives the drive time before the next request.
-                            sd = string.Format("{0}AR\r\n", _axes[i].RS485Address);
-                            CommunicationHelper.ExecuteSCLCommand(sd);
+                            command = string.Format("{0}AR\r\n", _axes[i].RS485Address);
+                            CommunicationHelper.ExecuteSCLCommand(command);
                             Thread.Sleep(20);
 
                             if (i > _axes.Count - 1)
@@ -1510,29 +1510,29 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 continue;
                             }
 
-                            sd = string.Format("{0}MR H00C0,L\r\n", _axes[i].RS485Address);
-                            response = CommunicationHelper.ExecuteSCLCommandWithResponse(sd, 60);
+                            command = string.Format("{0}MR H00C0,L\r\n", _axes[i].RS485Address);
+                            response = CommunicationHelper.ExecuteSCLCommandWithResponse(command, 60);
                             // The receive buffer is cleared after each exchange so a late reply
                             // cannot be read as the answer to the next command.
                             AppSettings.CurrentCommunication.Clear();
                             Thread.Sleep(10);
 
                             // The reply must contain 3 digits followed by 5 hex characters. Worked
-                            // example: "10512345". Characters 4-6 ("234") give s. Character 7
-                            // gives b as letter - 'A' + 1, so 'A' gives 1 and 'B' gives 2.
+                            // example: "10512345". Characters 4-6 ("234") give modelNo. Character 7
+                            // gives subModelNo as letter - 'A' + 1, so 'A' gives 1 and 'B' gives 2.
                             Regex reg = new Regex(@"\d{3}[0-9A-F]{5}", RegexOptions.IgnoreCase);
                             if (reg.IsMatch(response))
                             {
-                                int s = 0;
-                                int b = 0;
-                                int.TryParse(response.Substring(4, 3), out s);
+                                int modelNo = 0;
+                                int subModelNo = 0;
+                                int.TryParse(response.Substring(4, 3), out modelNo);
                                 if (response.Length >= 8)
                                 {
-                                    b = response[7] - 'A' + 1;
+                                    subModelNo = response[7] - 'A' + 1;
                                 }
 
                                 string errorInfo = string.Empty;
-                                driveModelsInfo = driveModels.GetDriveModelsInfo(CtrlHelper.EnumDescription.GetFieldText(AppSettings.CompanyFlag), s, b, ref errorInfo);
+                                driveModelsInfo = driveModels.GetDriveModelsInfo(CtrlHelper.EnumDescription.GetFieldText(AppSettings.CompanyFlag), modelNo, subModelNo, ref errorInfo);
                                 // A failed lookup returns null here. It is replaced by an empty
                                 // info so the later ModelNo_ID test reads 0 instead of throwing.
                                 if (driveModelsInfo == null)
@@ -1552,17 +1552,17 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                     }
                                     else
                                     {
-                                        sd = string.Format("{0}MR H00A2,L\r\n", _axes[i].RS485Address);
-                                        sV = CommunicationHelper.ExecuteSCLCommandWithData(sd, "12");
+                                        command = string.Format("{0}MR H00A2,L\r\n", _axes[i].RS485Address);
+                                        ioConfiguration = CommunicationHelper.ExecuteSCLCommandWithData(command, "12");
 
                                         // The request is retried once if the first reply is not 8
                                         // characters long. Only an 8-character reply is then used.
-                                        if (sV.Length != 8)
-                                            sV = CommunicationHelper.ExecuteSCLCommandWithData(sd, "12");
+                                        if (ioConfiguration.Length != 8)
+                                            ioConfiguration = CommunicationHelper.ExecuteSCLCommandWithData(command, "12");
 
                                         int iCountInput = 0;
                                         int iCountOutput = 0;
-                                        if (sV.Length == 8)
+                                        if (ioConfiguration.Length == 8)
                                         {
                                             // Each character of the 8-character reply marks one
                                             // point: '1' means input, anything else means output.
@@ -1572,7 +1572,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                             // outputs.
                                             for (int ix = 0; ix < driveModelsInfo.DigitalInputCount_NR + driveModelsInfo.OutputCount_NR; ix++)
                                             {
-                                                if (sV[8 - ix - 1] == '1')
+                                                if (ioConfiguration[8 - ix - 1] == '1')
                                                     ++iCountInput;
                                                 else
                                                     ++iCountOutput;
@@ -1588,7 +1588,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                             // string position with 8 - number.
                                             for (int ix = 0; ix < iCountInput + iCountOutput; ix++)
                                             {
-                                                if (sV[8 - ix - 1] == '1')
+                                                if (ioConfiguration[8 - ix - 1] == '1')
                                                 {
                                                     SetDriveInputNo(i, index_i, ix + 1);
                                                     ++index_i;
@@ -1637,7 +1637,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
                         Thread.Sleep(5);
 
-                        string response2 = string.Empty;
+                        string statusResponse = string.Empty;
 
                         if (i > _axes.Count - 1)
                         {
@@ -1645,30 +1645,30 @@ namespace ELLATRO.RS485BusUtility.AppMain
                             continue;
                         }
 
-                        // Status request for this address. Its reply also decides the ar flag used
-                        // later to parse monitor values.
-                        sd = string.Format("{0}^CMRC H0104,L\r\n", _axes[i].RS485Address);
+                        // Status request for this address. Its reply also decides the
+                        // hexMonitorReplies flag used later to parse monitor values.
+                        command = string.Format("{0}^CMRC H0104,L\r\n", _axes[i].RS485Address);
 
                         AppSettings.CurrentCommunication.Clear();
 
-                        response2 = CommunicationHelper.ExecuteSCLCommandWithData(sd, "10");
+                        statusResponse = CommunicationHelper.ExecuteSCLCommandWithData(command, "10");
                         AppSettings.CurrentCommunication.Clear();
 
                         // Any reply other than the two exact strings "System Error!" and "Axis
                         // station address no answer..." (including an empty reply) is requested
                         // once more after 5 ms.
-                        if (response2.Length == 0 || (response2 != "System Error!" && response2 != "Axis station address no answer..."))
+                        if (statusResponse.Length == 0 || (statusResponse != "System Error!" && statusResponse != "Axis station address no answer..."))
                         {
                             Thread.Sleep(5);
 
-                            response2 = CommunicationHelper.ExecuteSCLCommandWithData(sd, "10");
+                            statusResponse = CommunicationHelper.ExecuteSCLCommandWithData(command, "10");
                             AppSettings.CurrentCommunication.Clear();
                         }
 
                         // If the reply is still not one of those two strings, the axis is shown as
                         // unknown. Its model info is reset to empty so the next pass re-identifies
                         // it, and its indicators and monitor values are cleared.
-                        if (response2.Length == 0 || (response2 != "System Error!" && response2 != "Axis station address no answer..."))
+                        if (statusResponse.Length == 0 || (statusResponse != "System Error!" && statusResponse != "Axis station address no answer..."))
                         {
                             SetDriveModelsInfo(i, null);
                             SetDriveRevision(i, string.Empty);
@@ -1699,15 +1699,15 @@ namespace ELLATRO.RS485BusUtility.AppMain
                         }
                         else
                         {
-                            // ar records which of the two replies came back. When it is true,
-                            // monitor replies are parsed as hex instead of decimal.
-                            if (response2.StartsWith("System Error!"))
+                            // hexMonitorReplies records which of the two replies came back. When it
+                            // is true, monitor replies are parsed as hex instead of decimal.
+                            if (statusResponse.StartsWith("System Error!"))
                             {
-                                ar = true;
+                                hexMonitorReplies = true;
                             }
                             else
                             {
-                                ar = false;
+                                hexMonitorReplies = false;
                             }
 
                             #region Query warning...
@@ -1717,27 +1717,27 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 _scanningAxis = false;
                                 continue;
                             }
-                            string res = string.Empty;
-                            sd = string.Format("{0}MR H04B6,L\r\n", _axes[i].RS485Address);
+                            string statusWord = string.Empty;
+                            command = string.Format("{0}MR H04B6,L\r\n", _axes[i].RS485Address);
                             // The reply must be exactly 4 hex digits. Anything else is requested
                             // once more and then ignored, which leaves the drive status indicators
                             // as they were.
-                            res = CommunicationHelper.ExecuteSCLCommandWithData(sd, "1122");
+                            statusWord = CommunicationHelper.ExecuteSCLCommandWithData(command, "1122");
 
-                            if (res.Length < 4 || !Regex.IsMatch(res, "^[0-9a-fA-F]{4}$"))
+                            if (statusWord.Length < 4 || !Regex.IsMatch(statusWord, "^[0-9a-fA-F]{4}$"))
                             {
-                                res = CommunicationHelper.ExecuteSCLCommandWithData(sd, "1122");
+                                statusWord = CommunicationHelper.ExecuteSCLCommandWithData(command, "1122");
                             }
 
                             AppSettings.CurrentCommunication.Clear();
 
-                            int errorInfo = 0;
-                            if (res.Length >= 4 && Regex.IsMatch(res, "^[0-9a-fA-F]{4}$"))
+                            int statusValue = 0;
+                            if (statusWord.Length >= 4 && Regex.IsMatch(statusWord, "^[0-9a-fA-F]{4}$"))
                             {
                                 // Each of the 16 bits drives one drive status indicator, with bit
                                 // j mapped to indicator j. Bit 0 also sets the enable mark in the
                                 // overview strip.
-                                int.TryParse(res, System.Globalization.NumberStyles.HexNumber, null, out errorInfo);
+                                int.TryParse(statusWord, System.Globalization.NumberStyles.HexNumber, null, out statusValue);
 
                                 int power = 1;
 
@@ -1758,7 +1758,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                         continue;
                                     }
 
-                                    if ((errorInfo & power) == power)
+                                    if ((statusValue & power) == power)
                                     {
                                         if (j == 0)
                                         {
@@ -1817,7 +1817,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
                             Thread.Sleep(5);
 
-                            string res2 = string.Empty;
+                            string alarmWord = string.Empty;
 
                             #region Check AlarmCode
 
@@ -1827,12 +1827,12 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 continue;
                             }
 
-                            sd = string.Format("{0}MR H0398,L\r\n", _axes[i].RS485Address);
-                            res2 = CommunicationHelper.ExecuteSCLCommandWithData(sd, "1122");
+                            command = string.Format("{0}MR H0398,L\r\n", _axes[i].RS485Address);
+                            alarmWord = CommunicationHelper.ExecuteSCLCommandWithData(command, "1122");
 
-                            if (res2.Length < 4 || !Regex.IsMatch(res2, "^[0-9a-fA-F]{4}$"))
+                            if (alarmWord.Length < 4 || !Regex.IsMatch(alarmWord, "^[0-9a-fA-F]{4}$"))
                             {
-                                res2 = CommunicationHelper.ExecuteSCLCommandWithData(sd, "1122");
+                                alarmWord = CommunicationHelper.ExecuteSCLCommandWithData(command, "1122");
                             }
 
                             AppSettings.CurrentCommunication.Clear();
@@ -1844,11 +1844,11 @@ namespace ELLATRO.RS485BusUtility.AppMain
                             // 16 bits of the alarm value. For other series alarmCode stays 0.
                             if (driveModelsInfo.Series_TX.Equals("DX") || driveModelsInfo.Series_TX.Equals("DH"))
                             {
-                                sd = string.Format("{0}MR H0396,L\r\n", _axes[i].RS485Address);
-                                hResponse = CommunicationHelper.ExecuteSCLCommandWithData(sd, "1122");
+                                command = string.Format("{0}MR H0396,L\r\n", _axes[i].RS485Address);
+                                hResponse = CommunicationHelper.ExecuteSCLCommandWithData(command, "1122");
                                 if (hResponse.Length < 4 || !Regex.IsMatch(hResponse, "^[0-9a-fA-F]{4}$"))
                                 {
-                                    hResponse = CommunicationHelper.ExecuteSCLCommandWithData(sd, "1122");
+                                    hResponse = CommunicationHelper.ExecuteSCLCommandWithData(command, "1122");
                                 }
                                 if (hResponse.Length >= 4 && Regex.IsMatch(hResponse, "^[0-9a-fA-F]{4}$"))
                                 {
@@ -1857,9 +1857,9 @@ namespace ELLATRO.RS485BusUtility.AppMain
                             }
 
                             int alarmCodeValue = 0;
-                            if (res2.Length >= 4 && Regex.IsMatch(res2, "^[0-9a-fA-F]{4}$"))
+                            if (alarmWord.Length >= 4 && Regex.IsMatch(alarmWord, "^[0-9a-fA-F]{4}$"))
                             {
-                                int.TryParse(res2, System.Globalization.NumberStyles.HexNumber, null, out alarmCodeValue);
+                                int.TryParse(alarmWord, System.Globalization.NumberStyles.HexNumber, null, out alarmCodeValue);
                                 // Combines both words into one value. Example: a low word of
                                 // 0x0004 and a high word of 0x0001 give 4 + 65536 = 65540, which
                                 // sets alarm bits 2 and 16.
@@ -1969,15 +1969,15 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                     continue;
                                 }
 
-                                sd = string.Format("{0}MR H0708,L\r\n", _axes[i].RS485Address);
-                                string a = CommunicationHelper.ExecuteSCLCommandWithData(sd, "~");
+                                command = string.Format("{0}MR H0708,L\r\n", _axes[i].RS485Address);
+                                string inputWord = CommunicationHelper.ExecuteSCLCommandWithData(command, "~");
                                 AppSettings.CurrentCommunication.Clear();
 
                                 // The reply is accepted only as 4 hex characters and is parsed as
                                 // a hex word.
-                                if (Regex.IsMatch(a, "^[0-9a-fA-F]{4}$"))
+                                if (Regex.IsMatch(inputWord, "^[0-9a-fA-F]{4}$"))
                                 {
-                                    int.TryParse(a, NumberStyles.HexNumber, null, out digitalInput);
+                                    int.TryParse(inputWord, NumberStyles.HexNumber, null, out digitalInput);
                                 }
 
                                 // Keeps the value in 0..65535 so the bit tests below see the low
@@ -1994,14 +1994,14 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 }
                                 if (driveModelsInfo.Series_TX.Equals("DX"))
                                 {
-                                    sd = string.Format("{0}MR H0840,L\r\n", _axes[i].RS485Address);
-                                    string k = CommunicationHelper.ExecuteSCLCommandWithData(sd, "~~~~~~~~");
+                                    command = string.Format("{0}MR H0840,L\r\n", _axes[i].RS485Address);
+                                    string outputWord = CommunicationHelper.ExecuteSCLCommandWithData(command, "~~~~~~~~");
                                     AppSettings.CurrentCommunication.Clear();
-                                    if (k.Length >= 4 && Regex.IsMatch(k, "^[01]{4}$"))
+                                    if (outputWord.Length >= 4 && Regex.IsMatch(outputWord, "^[01]{4}$"))
                                     {
                                         // For "DX" drives the output word is parsed from base 2
                                         // when the reply is 4 binary digits.
-                                        digitalOutput = Convert.ToInt32(k, 2);
+                                        digitalOutput = Convert.ToInt32(outputWord, 2);
                                     }
 
                                     if (i > _axes.Count - 1 || driveModelsInfo.ModelNo_ID == 0)
@@ -2016,22 +2016,22 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 // is lit when the character at position 8 - point number is '1'.
                                 if (driveModelsInfo.IsFlexIO_YN)
                                 {
-                                    string sdInput = string.Format("{0}MR H04AC,L\r\n", _axes[i].RS485Address);
-                                    string a2 = CommunicationHelper.ExecuteSCLCommandWithData(sdInput, "~~~~~~~~");
+                                    string inputCommand = string.Format("{0}MR H04AC,L\r\n", _axes[i].RS485Address);
+                                    string flexInputs = CommunicationHelper.ExecuteSCLCommandWithData(inputCommand, "~~~~~~~~");
 
-                                    sd = string.Format("{0}MR H0840,L\r\n", _axes[i].RS485Address);
-                                    string k = CommunicationHelper.ExecuteSCLCommandWithData(sd, "~~~~~~~~");
+                                    command = string.Format("{0}MR H0840,L\r\n", _axes[i].RS485Address);
+                                    string flexOutputs = CommunicationHelper.ExecuteSCLCommandWithData(command, "~~~~~~~~");
 
-                                    if (a2.Length != 8)
-                                        a2 = CommunicationHelper.ExecuteSCLCommandWithData(sdInput, "~~~~~~~~");
+                                    if (flexInputs.Length != 8)
+                                        flexInputs = CommunicationHelper.ExecuteSCLCommandWithData(inputCommand, "~~~~~~~~");
 
-                                    if (k.Length != 8)
-                                        k = CommunicationHelper.ExecuteSCLCommandWithData(sd, "~~~~~~~~");
+                                    if (flexOutputs.Length != 8)
+                                        flexOutputs = CommunicationHelper.ExecuteSCLCommandWithData(command, "~~~~~~~~");
 
                                     List<int> ls_input = _axes[i].InputIndex;
                                     List<int> ls_output = _axes[i].OutputIndex;
 
-                                    if (a2.Length == 8)
+                                    if (flexInputs.Length == 8)
                                     {
                                         for (int index = 0; index < ls_input.Count; index++)
                                         {
@@ -2049,8 +2049,8 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
                                             // ls_input holds the 1-based point numbers recorded
                                             // when the axis was identified. For example, point 1
-                                            // maps to a2[7], the rightmost character.
-                                            if (a2[8 - ls_input[index]] == '1')
+                                            // maps to flexInputs[7], the rightmost character.
+                                            if (flexInputs[8 - ls_input[index]] == '1')
                                             {
                                                 SetDriveInputStatus(i, index, IO.EnumIOStatus.Open);
                                             }
@@ -2061,7 +2061,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                         }
                                     }
 
-                                    if (k.Length == 8)
+                                    if (flexOutputs.Length == 8)
                                     {
                                         for (int index = 0; index < ls_output.Count; index++)
                                         {
@@ -2077,7 +2077,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                                 continue;
                                             }
 
-                                            if (k[8 - ls_output[index]] == '1')
+                                            if (flexOutputs[8 - ls_output[index]] == '1')
                                             {
                                                 SetDriveOutputStatus(i, index, IO.EnumIOStatus.Open);
                                             }
@@ -2237,16 +2237,16 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                         continue;
                                     }
 
-                                    sd = string.Format("{0}MR {1},hex\r\n", _axes[i].RS485Address, monitorParameters[index]);
+                                    command = string.Format("{0}MR {1},hex\r\n", _axes[i].RS485Address, monitorParameters[index]);
 
                                     string response = string.Empty;
                                     if (monitorParameters[index].StartsWith("H"))
                                     {
-                                        response = CommunicationHelper.ExecuteSCLCommandWithData(sd, monitorParameters[index] + "~", 80);
+                                        response = CommunicationHelper.ExecuteSCLCommandWithData(command, monitorParameters[index] + "~", 80);
                                     }
                                     else
                                     {
-                                        response = CommunicationHelper.ExecuteSCLCommandWithData(sd, monitorParameters[index].Substring(0, 2) + "~", 80);
+                                        response = CommunicationHelper.ExecuteSCLCommandWithData(command, monitorParameters[index].Substring(0, 2) + "~", 80);
                                     }
                                     AppSettings.CurrentCommunication.Clear();
 
@@ -2254,14 +2254,15 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                     {
                                         string responseShow = string.Empty;
 
-                                        // Position and velocity registers. With ar set, the reply
-                                        // is a 16-bit hex value: values above 32767 are taken as
-                                        // negative (65535 gives -1). Position is divided by 100,
-                                        // and velocity is scaled by 10/32767. Without ar, the
-                                        // reply is shown as a decimal number.
+                                        // Position and velocity registers. With
+                                        // hexMonitorReplies set, the reply is a 16-bit hex value:
+                                        // values above 32767 are taken as negative (65535 gives
+                                        // -1). Position is divided by 100, and velocity is scaled
+                                        // by 10/32767. Without hexMonitorReplies, the reply is
+                                        // shown as a decimal number.
                                         if (monitorParameters[index].Contains("0444") || monitorParameters[index].Contains("044c"))
                                         {
-                                            if (ar)
+                                            if (hexMonitorReplies)
                                             {
                                                 int r = 0;
 
@@ -2303,8 +2304,9 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                         {
                                             Int32 r = 0;
                                             // Register 043c is always parsed as decimal. Other
-                                            // registers are parsed as hex only when ar is set.
-                                            if (ar && !monitorParameters[index].Contains("043c"))
+                                            // registers are parsed as hex only when
+                                            // hexMonitorReplies is set.
+                                            if (hexMonitorReplies && !monitorParameters[index].Contains("043c"))
                                             {
                                                 Int32.TryParse(response, NumberStyles.HexNumber, null, out r);
                                             }
@@ -2410,19 +2412,19 @@ namespace ELLATRO.RS485BusUtility.AppMain
         {
             if (index1 >= 0 && index2 >= 0 && index1 <= _axes.Count - 1 && index2 <= _axes.Count)
             {
-                string s = _axes[index1].RS485Address;
+                string address = _axes[index1].RS485Address;
                 _axes[index1].RS485Address = _axes[index2].RS485Address;
-                _axes[index2].RS485Address = s;
+                _axes[index2].RS485Address = address;
                 ucGeneralStatus.SetAddress(index1, _axes[index1].RS485Address);
-                ucGeneralStatus.SetAddress(index2, s);
+                ucGeneralStatus.SetAddress(index2, address);
 
                 ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo = _axes[index1].DriveModelsInfo;
                 _axes[index1].DriveModelsInfo = _axes[index2].DriveModelsInfo;
                 _axes[index2].DriveModelsInfo = driveModelsInfo;
 
-                string ss = _axes[index1].DriveRevision;
+                string revision = _axes[index1].DriveRevision;
                 _axes[index1].DriveRevision = _axes[index2].DriveRevision;
-                _axes[index2].DriveRevision = ss;
+                _axes[index2].DriveRevision = revision;
             }
         }
 
@@ -2440,10 +2442,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
         }
 
         /// <summary>
-        /// Adds one axis panel for address s and selects it. At most 32 axes are allowed. Returns
+        /// Adds one axis panel for the address and selects it. At most 32 axes are allowed. Returns
         /// false when the limit is reached or no address is left.
         /// </summary>
-        private bool AddAxis(string s)
+        private bool AddAxis(string address)
         {
             if (_axes.Count >= 32)
             {
@@ -2463,16 +2465,16 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
             // Drops from the candidate list any address held by the axis at the same index. If the
             // list ends up empty, nothing is added.
-            List<char> c = new List<char>(UCGeneralStatus.AxisAddressArray);
+            List<char> candidates = new List<char>(UCGeneralStatus.AxisAddressArray);
             for (int i = 0; i < _axes.Count; i++)
             {
-                if (_axes[i].RS485Address.Equals(c[i].ToString()))
+                if (_axes[i].RS485Address.Equals(candidates[i].ToString()))
                 {
-                    c.RemoveAt(i);
+                    candidates.RemoveAt(i);
                 }
             }
 
-            if (c.Count == 0)
+            if (candidates.Count == 0)
             {
                 _scanPending = scanPending;
                 return false;
@@ -2492,10 +2494,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
             newAxis.CCWJogMouseDown += new MouseEventHandler(CCWJog_MouseDown);
             newAxis.CCWJogMouseUp += new MouseEventHandler(CCWJog_MouseUp);
 
-            newAxis.RS485Address = s;
+            newAxis.RS485Address = address;
             // Count was raised first, so Count - 1 is the slot of the new axis in the overview
             // strip.
-            ucGeneralStatus.SetAddress(ucGeneralStatus.Count - 1, s);
+            ucGeneralStatus.SetAddress(ucGeneralStatus.Count - 1, address);
 
             _axes.Add(newAxis);
 
@@ -2512,15 +2514,15 @@ namespace ELLATRO.RS485BusUtility.AppMain
         }
 
         /// <summary>
-        /// Removes the first axis whose address equals s, pausing polling the same way as AddAxis.
+        /// Removes the first axis with that address, pausing polling the same way as AddAxis.
         /// Returns false if no axis matches.
         /// </summary>
-        private bool RemoveAxis(string s)
+        private bool RemoveAxis(string address)
         {
             int axisIndex = -1;
             for (int i = 0; i < _axes.Count; i++)
             {
-                if (_axes[i].RS485Address.Equals(s))
+                if (_axes[i].RS485Address.Equals(address))
                 {
                     axisIndex = i;
                     break;
@@ -2854,22 +2856,22 @@ namespace ELLATRO.RS485BusUtility.AppMain
             try
             {
 
-                string s = string.Format("{0}ST\r\n", axis.RS485Address);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                string command = string.Format("{0}ST\r\n", axis.RS485Address);
+                CommunicationHelper.ExecuteSCLCommand(command);
 
-                s = string.Format("{0}DI524,1\r\n", axis.RS485Address);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                command = string.Format("{0}DI524,1\r\n", axis.RS485Address);
+                CommunicationHelper.ExecuteSCLCommand(command);
 
                 // Jog speed and acceleration are sent on every press, so changes in the axis panel
                 // take effect on the next jog.
-                s = string.Format("{0}DV{1}\r\n", axis.RS485Address, axis.JogSpeed);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                command = string.Format("{0}DV{1}\r\n", axis.RS485Address, axis.JogSpeed);
+                CommunicationHelper.ExecuteSCLCommand(command);
 
-                s = string.Format("{0}DA{1}\r\n", axis.RS485Address, axis.JogAccelDecel);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                command = string.Format("{0}DA{1}\r\n", axis.RS485Address, axis.JogAccelDecel);
+                CommunicationHelper.ExecuteSCLCommand(command);
 
-                s = string.Format("{0}CJ\r\n", axis.RS485Address);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                command = string.Format("{0}CJ\r\n", axis.RS485Address);
+                CommunicationHelper.ExecuteSCLCommand(command);
             }
             catch { }
         }
@@ -2885,8 +2887,8 @@ namespace ELLATRO.RS485BusUtility.AppMain
             UCAxis axis = (UCAxis)sender;
             try
             {
-                string s = string.Format("{0}ST\r\n", axis.RS485Address);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                string command = string.Format("{0}ST\r\n", axis.RS485Address);
+                CommunicationHelper.ExecuteSCLCommand(command);
             }
             catch { }
         }
@@ -2897,20 +2899,20 @@ namespace ELLATRO.RS485BusUtility.AppMain
             //反向
             try
             {
-                string s = string.Format("{0}ST\r\n", axis.RS485Address);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                string command = string.Format("{0}ST\r\n", axis.RS485Address);
+                CommunicationHelper.ExecuteSCLCommand(command);
 
-                s = string.Format("{0}DI524,2\r\n", axis.RS485Address);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                command = string.Format("{0}DI524,2\r\n", axis.RS485Address);
+                CommunicationHelper.ExecuteSCLCommand(command);
 
-                s = string.Format("{0}DV{1}\r\n", axis.RS485Address, axis.JogSpeed);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                command = string.Format("{0}DV{1}\r\n", axis.RS485Address, axis.JogSpeed);
+                CommunicationHelper.ExecuteSCLCommand(command);
 
-                s = string.Format("{0}DA{1}\r\n", axis.RS485Address, axis.JogAccelDecel);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                command = string.Format("{0}DA{1}\r\n", axis.RS485Address, axis.JogAccelDecel);
+                CommunicationHelper.ExecuteSCLCommand(command);
 
-                s = string.Format("{0}CJ\r\n", axis.RS485Address);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                command = string.Format("{0}CJ\r\n", axis.RS485Address);
+                CommunicationHelper.ExecuteSCLCommand(command);
             }
             catch { }
         }
@@ -2920,8 +2922,8 @@ namespace ELLATRO.RS485BusUtility.AppMain
             UCAxis axis = (UCAxis)sender;
             try
             {
-                string s = string.Format("{0}ST\r\n", axis.RS485Address);
-                CommunicationHelper.ExecuteSCLCommand(s);
+                string command = string.Format("{0}ST\r\n", axis.RS485Address);
+                CommunicationHelper.ExecuteSCLCommand(command);
             }
             catch { }
         }
@@ -3005,9 +3007,9 @@ namespace ELLATRO.RS485BusUtility.AppMain
             {
                 return;
             }
-            string strText = ELLATRO.Globalization.Language.GetMessage(AppEnum.DefinedMessage.Refresh.ToString());
-            string strText1 = ELLATRO.Globalization.Language.GetMessage(AppEnum.DefinedMessage.RefreshConfirm.ToString());
-            if (MessageBox.Show(strText1, strText, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+            string title = ELLATRO.Globalization.Language.GetMessage(AppEnum.DefinedMessage.Refresh.ToString());
+            string confirmText = ELLATRO.Globalization.Language.GetMessage(AppEnum.DefinedMessage.RefreshConfirm.ToString());
+            if (MessageBox.Show(confirmText, title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
             {
                 return;
             }
@@ -3035,7 +3037,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
             }
             _axes.Clear();
             panelMultipleEllatroMotorLines.Controls.Clear();
-            string s = string.Empty;
+            string probeCommand = string.Empty;
             barScan.Maximum = UCGeneralStatus.AxisAddressArray.Length;
             barScan.Value = 0;
             // _currentAxisIndex is used during the scan as the index of the axis just added, and
@@ -3046,24 +3048,24 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
             for (int i = 0; i < UCGeneralStatus.AxisAddressArray.Length; i++)
             {
-                s = string.Format("{0}MR H00C0,L\r\n", UCGeneralStatus.AxisAddressArray[i]);
+                probeCommand = string.Format("{0}MR H00C0,L\r\n", UCGeneralStatus.AxisAddressArray[i]);
                 // Each address is probed with the same request the poller uses to identify a
                 // drive. An address is added only when the model lookup succeeds.
-                string response = CommunicationHelper.ExecuteSCLCommandWithResponse(s, 100);
+                string response = CommunicationHelper.ExecuteSCLCommandWithResponse(probeCommand, 100);
                 AppSettings.CurrentCommunication.Clear();
                 if (Regex.IsMatch(response, @"\d{3}[0-9A-F]{5}"))
                 {
-                    int s1 = 0;
-                    int b = 0;
-                    int.TryParse(response.Substring(4, 3), out s1);
+                    int modelNo = 0;
+                    int subModelNo = 0;
+                    int.TryParse(response.Substring(4, 3), out modelNo);
                     if (response.Length >= 8)
                     {
-                        b = response[7] - 'A' + 1;
+                        subModelNo = response[7] - 'A' + 1;
                     }
 
                     string errorInfo = string.Empty;
                     BLL.DriveModels driveModels = new BLL.DriveModels();
-                    ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo = driveModels.GetDriveModelsInfo(CtrlHelper.EnumDescription.GetFieldText(AppSettings.CompanyFlag), s1, b, ref errorInfo);
+                    ELLATRO.RS485BusUtility.Model.DriveModelsInfo driveModelsInfo = driveModels.GetDriveModelsInfo(CtrlHelper.EnumDescription.GetFieldText(AppSettings.CompanyFlag), modelNo, subModelNo, ref errorInfo);
 
                     if (driveModelsInfo != null)
                     {
@@ -3073,18 +3075,18 @@ namespace ELLATRO.RS485BusUtility.AppMain
 
                         if (driveModelsInfo.IsFlexIO_YN)
                         {
-                            string sd = string.Format("{0}MR H00A2,L\r\n", UCGeneralStatus.AxisAddressArray[i]);
-                            string sV = CommunicationHelper.ExecuteSCLCommandWithData(sd, "12");
-                            if (sV.Length != 4)
-                                sV = CommunicationHelper.ExecuteSCLCommandWithData(sd, "12");
+                            string command = string.Format("{0}MR H00A2,L\r\n", UCGeneralStatus.AxisAddressArray[i]);
+                            string ioConfiguration = CommunicationHelper.ExecuteSCLCommandWithData(command, "12");
+                            if (ioConfiguration.Length != 4)
+                                ioConfiguration = CommunicationHelper.ExecuteSCLCommandWithData(command, "12");
 
                             int iCountInput = 0;
                             int iCountOutput = 0;
-                            if (sV.Length == 8)
+                            if (ioConfiguration.Length == 8)
                             {
                                 for (int ix = 0; ix < driveModelsInfo.DigitalInputCount_NR + driveModelsInfo.OutputCount_NR; ix++)
                                 {
-                                    if (sV[8 - ix - 1] == '1')
+                                    if (ioConfiguration[8 - ix - 1] == '1')
                                         ++iCountInput;
                                     else
                                         ++iCountOutput;
@@ -3097,7 +3099,7 @@ namespace ELLATRO.RS485BusUtility.AppMain
                                 int index_o = 0;
                                 for (int ix = 0; ix < iCountInput + iCountOutput; ix++)
                                 {
-                                    if (sV[8 - ix - 1] == '1')
+                                    if (ioConfiguration[8 - ix - 1] == '1')
                                     {
                                         SetDriveInputNo(_currentAxisIndex, index_i, ix + 1);
                                         ++index_i;
@@ -3327,14 +3329,14 @@ namespace ELLATRO.RS485BusUtility.AppMain
             // reply with "~", using the same format as script execution.
             if (e.KeyCode == Keys.Return && !string.IsNullOrEmpty(sclTerminal.Command))
             {
-                string s = sclTerminal.Command.Trim();
+                string command = sclTerminal.Command.Trim();
                 sclTerminal.Command = string.Empty;
-                sclTerminal.AppendHistory(string.Format("!{0}", s));
-                string d = CommunicationHelper.ExecuteSCLCommandWithResponse(s, 60);
+                sclTerminal.AppendHistory(string.Format("!{0}", command));
+                string response = CommunicationHelper.ExecuteSCLCommandWithResponse(command, 60);
 
-                if (d.Length > 0)
+                if (response.Length > 0)
                 {
-                    sclTerminal.AppendHistory(string.Format("~{0}", d));
+                    sclTerminal.AppendHistory(string.Format("~{0}", response));
                 }
             }
         }

@@ -293,13 +293,13 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
                     this._inputCount = value;
                     this._ioStatusInput.IOCount = this._inputCount;
                     this._inputIndex = new List<int>();
-                    string[] ss = new string[this._inputCount];
+                    string[] labels = new string[this._inputCount];
                     for (int i = 1; i <= this._inputCount; i++)
                     {
-                        ss[i - 1] = i.ToString();
+                        labels[i - 1] = i.ToString();
                         this._inputIndex.Add(i);
                     }
-                    this._ioStatusInput.LabelDescription = ss;
+                    this._ioStatusInput.LabelDescription = labels;
                 }
             }
         }
@@ -318,13 +318,13 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
                     this._outputCount = value;
                     this._ioStatusOutput.IOCount = this._outputCount;
                     this._outputIndex = new List<int>();
-                    string[] ss = new string[this._outputCount];
+                    string[] labels = new string[this._outputCount];
                     for (int i = 1; i <= this._outputCount; i++)
                     {
-                        ss[i - 1] = i.ToString();
+                        labels[i - 1] = i.ToString();
                         this._outputIndex.Add(i);
                     }
-                    this._ioStatusOutput.LabelDescription = ss;
+                    this._ioStatusOutput.LabelDescription = labels;
                 }
             }
         }
@@ -336,9 +336,9 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
             if (index >= 0 && index < this._ioStatusInput.LabelDescription.Length)
             {
                 this._inputIndex[index] = no;
-                string[] s = this._ioStatusInput.LabelDescription;
-                s[index] = no.ToString();
-                this._ioStatusInput.LabelDescription = s;
+                string[] labels = this._ioStatusInput.LabelDescription;
+                labels[index] = no.ToString();
+                this._ioStatusInput.LabelDescription = labels;
             }
         }
         public void SetOutputNo(int index, int no)
@@ -346,9 +346,9 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
             if (index >= 0 && index < this._ioStatusOutput.LabelDescription.Length)
             {
                 this._outputIndex[index] = no;
-                string[] s = this._ioStatusOutput.LabelDescription;
-                s[index] = no.ToString();
-                this._ioStatusOutput.LabelDescription = s;
+                string[] labels = this._ioStatusOutput.LabelDescription;
+                labels[index] = no.ToString();
+                this._ioStatusOutput.LabelDescription = labels;
             }
         }
 
@@ -579,7 +579,7 @@ namespace ELLATRO.RS485BusUtility.AppMain.UserControls
             if (item == null) return;
             // The slot number is taken from the combo box name, so "MonitorParameter3" writes slot
             // 2; renaming a combo box in the designer breaks this mapping.
-            if (int.TryParse(((ComboBox)sender).Name.Replace("MonitorParameter", string.Empty), out no))
+            if (int.TryParse(cmb.Name.Replace("MonitorParameter", string.Empty), out no))
             {
                 this._monitorParameters[no - 1] = ComboBoxToCommand(cmb);
             }

@@ -2073,10 +2073,10 @@ namespace ELLATRO.RS485BusUtility.AppMain
         {
 			IxU7wrhfaqZ96GoWWV.WnycyjuPEfNuBAjui3.L7fK480zxqtZy();
 			this.InitializeComponent();
-			this.Icon = ELLATRO.RS485BusUtility.AppMain.Properties.Resources.lN13XC0hW();
+			this.Icon = ELLATRO.RS485BusUtility.AppMain.Properties.Resources.ApplicationIcon;
         }
 
-		#region AxisDetaiViewform
+		#region AxisDetailViewForm
 		private PictureBox picStatus14;
 		private PictureBox picStatus13;
 		private PictureBox picStatusExtra2;

@@ -936,10 +936,5 @@ namespace ELLATRO.RS485BusUtility.AppMain.Properties {
                 return ((System.Drawing.Bitmap)(i));
             }
         }
-        
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Icon lN13XC0hW() {
-            return ApplicationIcon;
-        }
     }
 }
